@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Bomb : MonoBehaviour
+{
+	void Start ()
+    {
+        Game.ParticleBullets.DestroyAllBullets(true);
+	}
+}
