@@ -1,0 +1,80 @@
+using System;
+using System.Globalization;
+using UnityEngine;
+
+// Does the engine's part and no more: registers which prefabs each scene holds, starts the game on
+// "ObbLoader", then reads the user's actions from standard input, one a line.
+public static class Program
+{
+	public static void Main()
+	{
+		Engine.RegisterScene("ObbLoader", "ObbLoader");
+		Engine.RegisterScene("Preloader", "Preloader");
+		Engine.RegisterScene("Headphones");
+		Engine.Start("ObbLoader");
+
+		string line;
+		while ((line = Console.ReadLine()) != null) {
+			string[] words = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
+			if (words.Length == 0 || words[0].StartsWith("#")) {
+				continue;
+			}
+			Console.WriteLine("> " + line.Trim());
+			switch (words[0]) {
+				case "wait":
+					Engine.RunSeconds(Number(words[1]));
+					break;
+				case "load":
+					Application.LoadLevel(words[1]);
+					Engine.RunFrames(1);
+					break;
+				case "send":
+					GameObject target = GameObject.Find(words[1]);
+					if (target == null) {
+						Console.WriteLine("no object " + words[1]);
+					} else if (words.Length > 3) {
+						target.SendMessage(words[2], Argument(words[3]));
+					} else {
+						target.SendMessage(words[2]);
+					}
+					Engine.RunFrames(1);
+					break;
+				case "key":
+					Engine.PressKey((KeyCode)Enum.Parse(typeof(KeyCode), words[1]));
+					Engine.RunFrames(2);
+					break;
+				case "mouse":
+					Engine.SetMouse(Number(words[1]), Number(words[2]));
+					if (words.Length > 3) {
+						Engine.SetMouseButton(0, words[3] == "down");
+					}
+					Engine.RunFrames(1);
+					break;
+				case "show":
+					Console.Write(Engine.Describe());
+					break;
+				default:
+					Console.WriteLine("unknown action " + words[0]);
+					break;
+			}
+		}
+	}
+
+	static float Number(string word)
+	{
+		return float.Parse(word, CultureInfo.InvariantCulture);
+	}
+
+	static object Argument(string word)
+	{
+		bool flag;
+		float number;
+		if (bool.TryParse(word, out flag)) {
+			return flag;
+		}
+		if (float.TryParse(word, NumberStyles.Float, CultureInfo.InvariantCulture, out number)) {
+			return number;
+		}
+		return word;
+	}
+}

@@ -1,0 +1,28 @@
+// Stand-in for Unity: Social.localUser and UnityEngine.SocialPlatforms.ILocalUser (no platform: sign-in always fails)
+using System;
+using UnityEngine.SocialPlatforms;
+
+namespace UnityEngine.SocialPlatforms
+{
+	public interface ILocalUser
+	{
+		string userName { get; }
+		bool authenticated { get; }
+		void Authenticate(Action<bool> callback);
+	}
+}
+
+namespace UnityEngine
+{
+	public static class Social
+	{
+		sealed class NoPlatformUser : ILocalUser
+		{
+			public string userName => "";
+			public bool authenticated => false;
+			public void Authenticate(Action<bool> callback) => callback?.Invoke(false);
+		}
+
+		public static ILocalUser localUser { get; } = new NoPlatformUser();
+	}
+}
