@@ -8,9 +8,14 @@ public static class Program
 {
 	public static void Main()
 	{
-		Engine.RegisterScene("ObbLoader", "ObbLoader");
-		Engine.RegisterScene("Preloader", "Preloader");
-		Engine.RegisterScene("Headphones");
+		Engine.RegisterScene("ObbLoader", "MainCamera:Camera", "ObbLoader");
+		Engine.RegisterScene("Preloader", "MainCamera:Camera", "Preloader");
+		Engine.RegisterScene("Headphones", "MainCamera:Camera");
+		Engine.RegisterScene("MainMenu", "MainCamera:Camera");
+		Engine.RegisterScene("Game", "MainCamera:Camera");
+		Engine.RegisterScene("TheEnd", "MainCamera:Camera");
+		Engine.RegisterScene("UnlockShip", "MainCamera:Camera");
+		Engine.RegisterScene("AdsDemo", "MainCamera:Camera");
 		Engine.Start("ObbLoader");
 
 		string line;
@@ -26,6 +31,10 @@ public static class Program
 					break;
 				case "load":
 					Application.LoadLevel(words[1]);
+					Engine.RunFrames(1);
+					break;
+				case "level":
+					Game.Level.Play(words[1].StartsWith("Level_") ? words[1] : "Level_" + words[1]);
 					Engine.RunFrames(1);
 					break;
 				case "send":

@@ -194,7 +194,7 @@ public class AdvertisingManager : MonoBehaviour {
 		TimeToUpdateCurrency();
 	}
 
-	private void OnApplicationPaused(bool pauseState) {
+	private void OnApplicationPause(bool pauseState) {
 		if(!pauseState) {
 			TimeToUpdateCurrency();
 		}

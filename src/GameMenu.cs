@@ -1,7 +1,5 @@
 using LevelParserV3;
 using DorvoRa;
-using Services.InAppService;
-using Galretro.UI.Helper;
 using UnityEngine;
 
 /// <summary>

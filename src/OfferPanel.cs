@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using DorvoRa;
 
 /// <summary>
 /// A main-menu offer; it is eligible when its languages include the current one or auto, and its

@@ -7,7 +7,7 @@ namespace LevelParserV3 {
     /// the time it is meant to begin and waits for the song clock before each step. It then passes
     /// that scheduled time on, so children line up with the music even when a parent resumed late.
     /// </summary>
-    public class Level_Boss3 : LevelScript {
+    public partial class Level_Boss3 : LevelScript {
         private System.Collections.IEnumerator Pattern_2(float launchTime, Blackboard outboard) {
             Blackboard blackboard = new Blackboard();
             // The row is chosen once, before any wait, and the lambdas below capture the local

@@ -117,9 +117,9 @@ namespace LevelParserV3{
 			} , delegate( float c, float i, float t, float l, float castc, float casti ) {
 				return ParticleBulletType.Stretched;
 			} , delegate( float c, float i, float t, float l, float castc, float casti ) {
-				return CreateBulletCartesianInterval.BulletSpace.Absolute;
+				return BulletSpace.Absolute;
 			} , delegate( float c, float i, float t, float l, float castc, float casti ) {
-				return CreateBulletCartesianInterval.BulletSpace.Absolute;
+				return BulletSpace.Absolute;
 			} , delegate( float c, float i, float t, float l, float castc, float casti ) {
 				return null;
 			} , delegate( float c, float i, float t, float l, float castc, float casti ) {
@@ -388,7 +388,7 @@ namespace LevelParserV3{
 			} , delegate( float c, float i, float t, float l, float castc, float casti ) {
 				return ParticleBulletType.Smallest;
 			} , delegate( float c, float i, float t, float l, float castc, float casti ) {
-				return CreateBulletPolar.BulletSpace.Absolute;
+				return BulletSpace.Absolute;
 			} , delegate( float c, float i, float t, float l, float castc, float casti ) {
 				return null;
 			} , delegate( float c, float i, float t, float l, float castc, float casti ) {
@@ -443,7 +443,7 @@ namespace LevelParserV3{
 			} , delegate( float c, float i, float t, float l, float castc, float casti ) {
 				return ParticleBulletType.SmallSharp;
 			} , delegate( float c, float i, float t, float l, float castc, float casti ) {
-				return CreateBulletPolar.BulletSpace.Absolute;
+				return BulletSpace.Absolute;
 			} , delegate( float c, float i, float t, float l, float castc, float casti ) {
 				return null;
 			} , delegate( float c, float i, float t, float l, float castc, float casti ) {

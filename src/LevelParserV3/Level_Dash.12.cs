@@ -1,7 +1,6 @@
 using System.Collections;
 using UnityEngine;
 using LevelParserV3;
-using LevelParserV3.Nodes;
 
 namespace LevelParserV3 {
 	public partial class Level_Dash : LevelScript {

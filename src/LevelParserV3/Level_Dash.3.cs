@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 
 namespace LevelParserV3 {
-    public class Level_Dash : LevelScript {
+    public partial class Level_Dash : LevelScript {
         /// <summary>
         /// Waits until the music clock reaches launchTime, starts the background tint, then waits a
         /// further 0.001973152 s and starts the bullet burst, so the tint always begins first.

@@ -1,6 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
-using Game;
+using static Game;
 using UnityEngine;
 
 namespace LevelParserV3 {

@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using LevelParserV3;
-using Game;
+using static Game;
 
 namespace LevelParserV3
 {

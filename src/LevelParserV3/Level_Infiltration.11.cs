@@ -1,20 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using bh = Game.BulletHell;
-using bht = Game.BulletHell.Types;
 using ease = System.Func<float, float>;
-using geo = Game.Geometry;
-using geot = Game.Geometry.Types;
-using gt = Game.Types;
-using lpt = LevelParserV3.Types;
-using up = LevelParserV3.Types.UndefinedParameter;
-using ut = Game.Utils;
-using utb = Game.Utils.BooleanOperations;
-using utl = Game.Utils.Lists;
 
-using Game.Boundaries;
-using Game.Boundaries.Types;
 
 namespace LevelParserV3
 {
@@ -31,6 +19,7 @@ namespace LevelParserV3
 		{
 			// Section parameters
 			Blackboard blackboard = new Blackboard();
+			object speed;
 			#region Parameters
 
 			{
@@ -41,7 +30,7 @@ namespace LevelParserV3
 					// and re-fires always share a speed.
 					return 100f + 30f * d;
 				};
-                object speed = blackboard.GetValue(method);
+                speed = blackboard.GetValue(method);
 				// The speed is stored under this key in a blackboard created fresh on every call.
 				// Concurrent runs of this pattern therefore never share it.
 				blackboard.SetValue("node_0.output_value", speed);

@@ -5,7 +5,7 @@ namespace LevelParserV3
 	/// Level script whose pattern times every effect on the Game.Music.Time clock, so the effects
 	/// follow the soundtrack position.
 	/// </summary>
-	public class Level_Infiltration : LevelScript
+	public partial class Level_Infiltration : LevelScript
 	{
 		/// <summary>
 		/// This coroutine fires 62 BackgroundColor pulses, then four StarSpeed effects, at fixed

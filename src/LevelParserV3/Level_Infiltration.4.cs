@@ -1,10 +1,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Common;
 using UnityEngine;
 using LevelParserV3;
-using Game;
+using static Game;
 
 namespace LevelParserV3
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Collections;
 using UnityEngine;
-using Assets.Scripts;
 
 namespace LevelParserV3
 {
@@ -34,18 +33,18 @@ namespace LevelParserV3
 				yield return Wait(launchTime);
 			// Each child gets the launch time it was scheduled for, not the current music time.
 			// That keeps its own offsets measured from the beat even when it starts late.
-			Player.StartCoroutine(new PatternDelegate(Pattern_22)(launchTime, b, "node_0.output_enemy"));
+			Player.StartCoroutine(Pattern_22(launchTime, b, "node_0.output_enemy"));
 			if(launchTime + 0.7858123f > Game.Music.Time)
 				yield return Wait(launchTime + 0.7858123f);
 			// Each Pattern_22 child writes to its own key on this board. Reusing a key would make
 			// one child's output overwrite another's before node_3 combines them.
-			Player.StartCoroutine(new PatternDelegate(Pattern_22)(launchTime + 0.7858123f, b, "node_2.output_enemy"));
+			Player.StartCoroutine(Pattern_22(launchTime + 0.7858123f, b, "node_2.output_enemy"));
 			if(launchTime + 1.593338f > Game.Music.Time)
 				yield return Wait(launchTime + 1.593338f);
-			Player.StartCoroutine(new PatternDelegate(Pattern_22)(launchTime + 1.593338f, b, "node_4.output_enemy"));
+			Player.StartCoroutine(Pattern_22(launchTime + 1.593338f, b, "node_4.output_enemy"));
 			if(launchTime + 2.386521f > Game.Music.Time)
 				yield return Wait(launchTime + 2.386521f);
-			Player.StartCoroutine(new PatternDelegate(Pattern_22)(launchTime + 2.386521f, b, "node_6.output_enemy"));
+			Player.StartCoroutine(Pattern_22(launchTime + 2.386521f, b, "node_6.output_enemy"));
 			yield break;
 		}
 		/// <summary>
@@ -104,28 +103,28 @@ namespace LevelParserV3
 			SubscribeListVariable(b, delegate(float __0, float __1, float __2, float __3, float __4, float __5) { return "node_0.output_lastenemy"; },  delegate(float __0, float __1, float __2, float __3, float __4, float __5) { return "node_2.output_lastenemy"; },  delegate(float __0, float __1, float __2, float __3, float __4, float __5) { return "node_3.output_lastenemy"; },  delegate(float __0, float __1, float __2, float __3, float __4, float __5) { return "node_5.output_lastenemy"; },  delegate(float __0, float __1, float __2, float __3, float __4, float __5) { return "node_7.output_lastenemy"; },  delegate(float __0, float __1, float __2, float __3, float __4, float __5) { return "node_8.output_lastenemy"; },  delegate(float __0, float __1, float __2, float __3, float __4, float __5) { return "node_9.output_lastenemy"; },  delegate(float __0, float __1, float __2, float __3, float __4, float __5) { return "node_10.output_lastenemy"; }, "node_4.output_value");
 			if(launchTime > Game.Music.Time)
 				yield return Wait(launchTime);
-			Player.StartCoroutine(new PatternDelegate(Pattern_21)(launchTime, b, "node_0.output_lastenemy"));
+			Player.StartCoroutine(Pattern_21(launchTime, b, "node_0.output_lastenemy"));
 			if(launchTime + 3.152031f > Game.Music.Time)
 				yield return Wait(launchTime + 3.152031f);
-			Player.StartCoroutine(new PatternDelegate(Pattern_21)(launchTime + 3.152031f, b, "node_2.output_lastenemy"));
+			Player.StartCoroutine(Pattern_21(launchTime + 3.152031f, b, "node_2.output_lastenemy"));
 			if(launchTime + 6.401527f > Game.Music.Time)
 				yield return Wait(launchTime + 6.401527f);
-			Player.StartCoroutine(new PatternDelegate(Pattern_21)(launchTime + 6.401527f, b, "node_3.output_lastenemy"));
+			Player.StartCoroutine(Pattern_21(launchTime + 6.401527f, b, "node_3.output_lastenemy"));
 			if(launchTime + 9.578667f > Game.Music.Time)
 				yield return Wait(launchTime + 9.578667f);
-			Player.StartCoroutine(new PatternDelegate(Pattern_21)(launchTime + 9.578667f, b, "node_5.output_lastenemy"));
+			Player.StartCoroutine(Pattern_21(launchTime + 9.578667f, b, "node_5.output_lastenemy"));
 			if(launchTime + 12.7905788f > Game.Music.Time)
 				yield return Wait(launchTime + 12.7905788f);
-			Player.StartCoroutine(new PatternDelegate(Pattern_21)(launchTime + 12.7905788f, b, "node_7.output_lastenemy"));
+			Player.StartCoroutine(Pattern_21(launchTime + 12.7905788f, b, "node_7.output_lastenemy"));
 			if(launchTime + 15.97935f > Game.Music.Time)
 				yield return Wait(launchTime + 15.97935f);
-			Player.StartCoroutine(new PatternDelegate(Pattern_21)(launchTime + 15.97935f, b, "node_8.output_lastenemy"));
+			Player.StartCoroutine(Pattern_21(launchTime + 15.97935f, b, "node_8.output_lastenemy"));
 			if(launchTime + 19.19132f > Game.Music.Time)
 				yield return Wait(launchTime + 19.19132f);
-			Player.StartCoroutine(new PatternDelegate(Pattern_21)(launchTime + 19.19132f, b, "node_9.output_lastenemy"));
+			Player.StartCoroutine(Pattern_21(launchTime + 19.19132f, b, "node_9.output_lastenemy"));
 			if(launchTime + 22.40326f > Game.Music.Time)
 				yield return Wait(launchTime + 22.40326f);
-			Player.StartCoroutine(new PatternDelegate(Pattern_21)(launchTime + 22.40326f, b, "node_10.output_lastenemy"));
+			Player.StartCoroutine(Pattern_21(launchTime + 22.40326f, b, "node_10.output_lastenemy"));
 			yield break;
 		}
 		/// <summary>

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using LevelParserV3;
-using Vexe.Runtime.Serialization;
 //--node_type Level/Behaviors/Pattern--
 //--node_type Control/Function--
 //--node_type Control/Forloop(ies)--
@@ -280,7 +279,7 @@ namespace LevelParserV3
 			SubscribeOutput(outboard, outputBlackboard, enemy_output, "node_0.output_enemy(ies)");
 			if (launchTime > Game.Music.Time) yield return Wait(launchTime);
 			//--node_type Enemies/CreateEnemy--
-			Player.StartCoroutine(Enemies.CreateEnemy.Act(launchTime, outputBlackboard, 
+			Player.StartCoroutine(CreateEnemy.Act(launchTime, outputBlackboard, 
 			delegate(float c, float i, float t, float l, float inCastCache, float inIterCache) {
 				return 1f;
 			}, 
@@ -340,7 +339,7 @@ namespace LevelParserV3
 			// once.
 			if (launchTime > Game.Music.Time) yield return Wait(launchTime);
 			//--node_type Enemies/TweenEnemy--
-			Player.StartCoroutine(Enemies.TweenEnemy.Act(launchTime, outputBlackboard, 
+			Player.StartCoroutine(TweenEnemy.Act(launchTime, outputBlackboard, 
 			delegate(float c, float i, float t, float l, float inCastCache, float inIterCache) {
 				return "node_0.output_patterninput";
 			}, 
@@ -370,7 +369,7 @@ namespace LevelParserV3
 			
 			if (launchTime + 0.3371047f > Game.Music.Time) yield return Wait(launchTime + 0.3371047f);
 			//--node_type Enemies/TweenEnemy--
-			Player.StartCoroutine(Enemies.TweenEnemy.Act(launchTime + 0.3371047f, outputBlackboard, 
+			Player.StartCoroutine(TweenEnemy.Act(launchTime + 0.3371047f, outputBlackboard, 
 			delegate(float c, float i, float t, float l, float inCastCache, float inIterCache) {
 				return "node_0.output_patterninput";
 			}, 
@@ -394,7 +393,7 @@ namespace LevelParserV3
 			
 			if (launchTime + 0.6845016f > Game.Music.Time) yield return Wait(launchTime + 0.6845016f);
 			//--node_type Enemies/TweenEnemy--
-			Player.StartCoroutine(Enemies.TweenEnemy.Act(launchTime + 0.6845016f, outputBlackboard, 
+			Player.StartCoroutine(TweenEnemy.Act(launchTime + 0.6845016f, outputBlackboard, 
 			delegate(float c, float i, float t, float l, float inCastCache, float inIterCache) {
 				return "node_0.output_patterninput";
 			}, 
@@ -418,7 +417,7 @@ namespace LevelParserV3
 			
 			if (launchTime + 1.01981f > Game.Music.Time) yield return Wait(launchTime + 1.01981f);
 			//--node_type Enemies/TweenEnemy--
-			Player.StartCoroutine(Enemies.TweenEnemy.Act(launchTime + 1.01981f, outputBlackboard, 
+			Player.StartCoroutine(TweenEnemy.Act(launchTime + 1.01981f, outputBlackboard, 
 			delegate(float c, float i, float t, float l, float inCastCache, float inIterCache) {
 				return "node_0.output_patterninput";
 			}, 
@@ -442,7 +441,7 @@ namespace LevelParserV3
 			
 			if (launchTime + 1.364182f > Game.Music.Time) yield return Wait(launchTime + 1.364182f);
 			//--node_type Enemies/TweenEnemy--
-			Player.StartCoroutine(Enemies.TweenEnemy.Act(launchTime + 1.364182f, outputBlackboard, 
+			Player.StartCoroutine(TweenEnemy.Act(launchTime + 1.364182f, outputBlackboard, 
 			delegate(float c, float i, float t, float l, float inCastCache, float inIterCache) {
 				return "node_0.output_patterninput";
 			}, 
@@ -466,7 +465,7 @@ namespace LevelParserV3
 			
 			if (launchTime + 1.584698f > Game.Music.Time) yield return Wait(launchTime + 1.584698f);
 			//--node_type Enemies/TweenEnemy--
-			Player.StartCoroutine(Enemies.TweenEnemy.Act(launchTime + 1.584698f, outputBlackboard, 
+			Player.StartCoroutine(TweenEnemy.Act(launchTime + 1.584698f, outputBlackboard, 
 			delegate(float c, float i, float t, float l, float inCastCache, float inIterCache) {
 				return "node_0.output_patterninput";
 			}, 
@@ -512,7 +511,7 @@ namespace LevelParserV3
 			
 			if (launchTime > Game.Music.Time) yield return Wait(launchTime);
 			//--node_type Bullets/CreateBulletPolar--
-			Player.StartCoroutine(Bullets.CreateBulletPolar.Act(launchTime, outputBlackboard, 
+			Player.StartCoroutine(CreateBulletPolar.Act(launchTime, outputBlackboard, 
 			delegate(float c, float i, float t, float l, float inCastCache, float inIterCache) {
 				return "node_0.output_patterninput";
 			}, 

@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace LevelParserV3
 {
-	public class Level_LucidDreams : LevelScript
+	public partial class Level_LucidDreams : LevelScript
 	{
 		/// <summary>
 		/// Parsed from &amp;lt;pattern name="Pattern_61"&amp;gt;

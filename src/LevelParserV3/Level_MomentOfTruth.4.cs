@@ -272,7 +272,7 @@ namespace LevelParserV3
 			{
 				yield return Level_MomentOfTruth.Wait(launchTime);
 			}
-			Level_MomentOfTruth.Player.StartCoroutine(this.CreateEnemy.Act(launchTime, blackboard, delegate(float c, float i, float t, float l, float castc, float casti)
+			Level_MomentOfTruth.Player.StartCoroutine(CreateEnemy.Act(launchTime, blackboard, delegate(float c, float i, float t, float l, float castc, float casti)
 			{
 				return (float)1;
 			}, delegate(float c, float i, float t, float l, float castc, float casti)
@@ -316,7 +316,7 @@ namespace LevelParserV3
 			// Both the target key "node_1.output_enemy(ies)" and the position come from the
 			// CreateEnemy step above. This call must stay after that step, because before it the
 			// key has no enemy to move.
-			Level_MomentOfTruth.Player.StartCoroutine(this.TweenEnemy.Act(launchTime + 0.3362274f, blackboard, (float c, float i, float t, float l, float castc, float casti) => "node_1.output_enemy(ies)", delegate(float c, float i, float t, float l, float castc, float casti)
+			Level_MomentOfTruth.Player.StartCoroutine(TweenEnemy.Act(launchTime + 0.3362274f, blackboard, (float c, float i, float t, float l, float castc, float casti) => "node_1.output_enemy(ies)", delegate(float c, float i, float t, float l, float castc, float casti)
 			{
 				return new Vector2(-180f * (float)flipx * Level_MomentOfTruth.ar, 190f);
 			}, delegate(float c, float i, float t, float l, float castc, float casti)
@@ -339,7 +339,7 @@ namespace LevelParserV3
 			{
 				yield return Level_MomentOfTruth.Wait(launchTime + 0.8381805f);
 			}
-			Level_MomentOfTruth.Player.StartCoroutine(this.TweenEnemy.Act(launchTime + 0.8381805f, blackboard, (float c, float i, float t, float l, float castc, float casti) => "node_1.output_enemy(ies)", delegate(float c, float i, float t, float l, float castc, float casti)
+			Level_MomentOfTruth.Player.StartCoroutine(TweenEnemy.Act(launchTime + 0.8381805f, blackboard, (float c, float i, float t, float l, float castc, float casti) => "node_1.output_enemy(ies)", delegate(float c, float i, float t, float l, float castc, float casti)
 			{
 				return new Vector2(-180f * (float)flipx * Level_MomentOfTruth.ar, 100f);
 			}, delegate(float c, float i, float t, float l, float castc, float casti)
@@ -406,7 +406,7 @@ namespace LevelParserV3
 			// The flashes are spaced so that each one ends before the next begins. The first runs
 			// 0.320 to 0.469 s, the second 0.550 to 0.699 s, and the third 0.770 to 1.038 s. The
 			// short 0.0196 s step follows at 1.045 s.
-			Level_MomentOfTruth.Player.StartCoroutine(this.BackgroundColor.Act(launchTime + 0.3197326f, blackboard, delegate(float c, float i, float t, float l, float castc, float casti)
+			Level_MomentOfTruth.Player.StartCoroutine(BackgroundColor.Act(launchTime + 0.3197326f, blackboard, delegate(float c, float i, float t, float l, float castc, float casti)
 			{
 				return new Color(0.156862754f, 0.156862754f, 0.156862754f);
 			}, delegate(float c, float i, float t, float l, float castc, float casti)
@@ -417,7 +417,7 @@ namespace LevelParserV3
 			{
 				yield return Level_MomentOfTruth.Wait(launchTime + 0.5499115f);
 			}
-			Level_MomentOfTruth.Player.StartCoroutine(this.BackgroundColor.Act(launchTime + 0.5499115f, blackboard, delegate(float c, float i, float t, float l, float castc, float casti)
+			Level_MomentOfTruth.Player.StartCoroutine(BackgroundColor.Act(launchTime + 0.5499115f, blackboard, delegate(float c, float i, float t, float l, float castc, float casti)
 			{
 				return new Color(0.156862754f, 0.156862754f, 0.156862754f);
 			}, delegate(float c, float i, float t, float l, float castc, float casti)
@@ -430,7 +430,7 @@ namespace LevelParserV3
 			}
 			// Here the colour is in the second slot and the first slot is null, which is the
 			// reverse of the two flashes before it.
-			Level_MomentOfTruth.Player.StartCoroutine(this.BackgroundColor.Act(launchTime + 0.7702026f, blackboard, delegate(float c, float i, float t, float l, float castc, float casti)
+			Level_MomentOfTruth.Player.StartCoroutine(BackgroundColor.Act(launchTime + 0.7702026f, blackboard, delegate(float c, float i, float t, float l, float castc, float casti)
 			{
 				return null;
 			}, delegate(float c, float i, float t, float l, float castc, float casti)
@@ -441,7 +441,7 @@ namespace LevelParserV3
 			{
 				yield return Level_MomentOfTruth.Wait(launchTime + 1.044563f);
 			}
-			Level_MomentOfTruth.Player.StartCoroutine(this.BackgroundColor.Act(launchTime + 1.044563f, blackboard, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => null, 0.01960754f));
+			Level_MomentOfTruth.Player.StartCoroutine(BackgroundColor.Act(launchTime + 1.044563f, blackboard, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => null, 0.01960754f));
 			if (launchTime + 1.25f > Game.Music.Time)
 			{
 				yield return Level_MomentOfTruth.Wait(launchTime + 1.25f);
@@ -453,7 +453,7 @@ namespace LevelParserV3
 				yield return Level_MomentOfTruth.Wait(launchTime + 1.263412f);
 			}
 			// This colour change starts at 1.263 s, just after the 1.25 s burst.
-			Level_MomentOfTruth.Player.StartCoroutine(this.BackgroundColor.Act(launchTime + 1.263412f, blackboard, delegate(float c, float i, float t, float l, float castc, float casti)
+			Level_MomentOfTruth.Player.StartCoroutine(BackgroundColor.Act(launchTime + 1.263412f, blackboard, delegate(float c, float i, float t, float l, float castc, float casti)
 			{
 				return new Color(0.172549024f, 0.121568628f, 0.07450981f);
 			}, delegate(float c, float i, float t, float l, float castc, float casti)
@@ -493,7 +493,7 @@ namespace LevelParserV3
 			// The bullet count is d * 3 + 1, so it scales with d and is 1 when d is 0. Each bullet
 			// gets a random angle from 0 to 360, so the spread differs on every run. The speed 200
 			// and the colour are fixed.
-			Level_MomentOfTruth.Player.StartCoroutine(this.CreateBulletPolar.Act(launchTime, blackboard, (float c, float i, float t, float l, float castc, float casti) => "node_0.output_patterninput", (float c, float i, float t, float l, float castc, float casti) => LevelScript.d * 3f + 1f, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => ParticleBulletType.Corner, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => LevelScript.rndf(0f, 360f), (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => 200f, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => new Color(0.5411765f, 0.24313726f, 0f), (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => null, "node_1.output_bullet(s)"));
+			Level_MomentOfTruth.Player.StartCoroutine(CreateBulletPolar.Act(launchTime, blackboard, (float c, float i, float t, float l, float castc, float casti) => "node_0.output_patterninput", (float c, float i, float t, float l, float castc, float casti) => LevelScript.d * 3f + 1f, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => ParticleBulletType.Corner, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => LevelScript.rndf(0f, 360f), (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => 200f, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => new Color(0.5411765f, 0.24313726f, 0f), (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => null, "node_1.output_bullet(s)"));
 			yield break;
 		}
 
@@ -522,7 +522,7 @@ namespace LevelParserV3
 			}
 			// The move is Relative. The enemy shifts by -180 * flipx * ar from wherever it
 			// currently is, and y is left unchanged. With flipx = 1 it moves 180 * ar to the left.
-			Level_MomentOfTruth.Player.StartCoroutine(this.TweenEnemy.Act(launchTime, blackboard, (float c, float i, float t, float l, float castc, float casti) => "node_1.output_patterninput", delegate(float c, float i, float t, float l, float castc, float casti)
+			Level_MomentOfTruth.Player.StartCoroutine(TweenEnemy.Act(launchTime, blackboard, (float c, float i, float t, float l, float castc, float casti) => "node_1.output_patterninput", delegate(float c, float i, float t, float l, float castc, float casti)
 			{
 				return new Vector2(-180f * (float)flipx * Level_MomentOfTruth.ar, 0f);
 			}, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => null, (float c, float i, float t, float l, float castc, float casti) => MoveType.Relative, (float c, float i, float t, float l, float castc, float casti) => iTween.EaseType.linear, "node_3.output_enemy(ies)", 0.3306656f));
@@ -533,7 +533,7 @@ namespace LevelParserV3
 			{
 				yield return Level_MomentOfTruth.Wait(launchTime + 0.3690872f);
 			}
-			Level_MomentOfTruth.Player.StartCoroutine(this.DestroyEnemy.Act(launchTime + 0.3690872f, blackboard, (float c, float i, float t, float l, float castc, float casti) => "node_1.output_patterninput", (float c, float i, float t, float l, float castc, float casti) => DestroyType.Immediate));
+			Level_MomentOfTruth.Player.StartCoroutine(DestroyEnemy.Act(launchTime + 0.3690872f, blackboard, (float c, float i, float t, float l, float castc, float casti) => "node_1.output_patterninput", (float c, float i, float t, float l, float castc, float casti) => DestroyType.Immediate));
 			yield break;
 		}
 

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using GameControl;
-using BulletmlType;
 namespace LevelParserV3
 {
 	public partial class Level_Porridge:LevelScript
@@ -772,7 +770,7 @@ namespace LevelParserV3
 				yield return LevelScript.Wait(launchTime);
 			}
 			// Colour components are 0 to 1 floats. For example, 0.18431373 is 47/255.
-			LevelScript.Player.StartCoroutine(LevelParserV3.BulletPatterns.BackgroundColor.Act(launchTime, blackboard, delegate (float c, float i, float t, float l, float castc, float casti)
+			LevelScript.Player.StartCoroutine(BackgroundColor.Act(launchTime, blackboard, delegate (float c, float i, float t, float l, float castc, float casti)
 			{
 				return new Color(0.18431373f, 0.11372549f, 0.07058824f);
 			}, delegate (float c, float i, float t, float l, float castc, float casti)
@@ -787,7 +785,7 @@ namespace LevelParserV3
 			{
 				yield return LevelScript.Wait(launchTime + 0.004402161f);
 			}
-			LevelScript.Player.StartCoroutine(LevelParserV3.BulletPatterns.CreateBulletPolar.Act(launchTime + 0.004402161f, blackboard, delegate (float c, float i, float t, float l, float castc, float casti)
+			LevelScript.Player.StartCoroutine(CreateBulletPolar.Act(launchTime + 0.004402161f, blackboard, delegate (float c, float i, float t, float l, float castc, float casti)
 			{
 				// This is a fixed value, so every bullet from this pattern gets the same (0, 140)
 				// input. Only the callbacks below vary per bullet.
@@ -807,7 +805,7 @@ namespace LevelParserV3
 				return LevelScript.rndf(1, 100);
 			}, delegate (float c, float i, float t, float l, float castc, float casti)
 			{
-				return GameControl.ParticleBulletType.Smallest;
+				return ParticleBulletType.Smallest;
 			}, delegate (float c, float i, float t, float l, float castc, float casti)
 			{
 				return null;
@@ -815,7 +813,7 @@ namespace LevelParserV3
 			{
 				// CasterToPlayer selects the space this bullet's values are taken in, instead of a
 				// fixed world frame.
-				return GameControl.BulletSpace.CasterToPlayer;
+				return BulletSpace.CasterToPlayer;
 			}, delegate (float c, float i, float t, float l, float castc, float casti)
 			{
 				// A random value between -5 and 5 is drawn on each call, so it can be negative or

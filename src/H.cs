@@ -1,0 +1,20 @@
+using System.Collections;
+using UnityEngine;
+
+public static class H
+{
+	/// <summary>
+	/// Waits the given real seconds on the owner, whatever the time scale.
+	/// </summary>
+	public static Coroutine WaitForUnscaledSeconds(this MonoBehaviour owner, float seconds) {
+		return owner.StartCoroutine(WaitUnscaled(seconds));
+	}
+
+	private static IEnumerator WaitUnscaled(float seconds) {
+		float elapsedTime = 0;
+		while (elapsedTime < seconds) {
+			yield return null;
+			elapsedTime += Time.unscaledDeltaTime;
+		}
+	}
+}

@@ -1,0 +1,72 @@
+using UnityEngine;
+
+/// <summary>
+/// Which level the player plays, and its end.
+/// </summary>
+public class LevelManager : MonoBehaviour
+{
+	/// <summary>
+	/// Class names of the levels' scripts (namespace LevelParserV3), in level order.
+	/// </summary>
+	[SerializeField]
+	private string[] _levels;
+
+	private bool _won;
+
+	/// <summary>
+	/// 0-based index into the level list.
+	/// </summary>
+	public int CurrentLevel { get; private set; }
+	public string CurrentLevelName { get { return _levels[CurrentLevel]; } }
+	public bool IsPractice { get; private set; }
+	public bool IsTutorial { get; set; }
+
+	/// <summary>
+	/// Makes the named level current, with a fresh score, and loads the Game scene that plays it.
+	/// An unknown name only logs a warning.
+	/// </summary>
+	public void Play(string levelName, bool practice = false) {
+		int index = System.Array.IndexOf(_levels, levelName);
+		if (index < 0) {
+			Debug.LogWarning("No level " + levelName);
+			return;
+		}
+		CurrentLevel = index;
+		IsPractice = practice;
+		_won = false;
+		Game.ScoreManager.Score = 0;
+		Game.ScoreManager.ScoreMultiplier = 1;
+		LevelLoader.LoadLevel("Game");
+	}
+
+	/// <summary>
+	/// Ends the current level as won: the score goes to the difficulty's leaderboard, its achievement
+	/// unlocks, and the share screen shows; only the first call for a level counts.
+	/// </summary>
+	public void Win() {
+		if (_won) {
+			return;
+		}
+		_won = true;
+		Debug.Log("Level won: " + CurrentLevelName + ", score " + Mathf.RoundToInt(Game.ScoreManager.Score));
+		Leaderboard.SubmitScoreForDifficulty(Game.Difficulty, Mathf.RoundToInt(Game.ScoreManager.Score));
+		Achievement.UnlockDifficulty(Game.Difficulty);
+		ShareMenu.Show(true, OnWinClosed);
+	}
+
+	/// <summary>
+	/// After the share screen: a demo ends on its demo-complete screen; otherwise the last level
+	/// goes to the ending, and then pending ship unlocks come before the main menu.
+	/// </summary>
+	private void OnWinClosed() {
+		if (PlatformManager.DemoBuild) {
+			LevelDemoComplete.Show();
+		}
+		else if (!IsPractice && CurrentLevel == _levels.Length - 1) {
+			LevelLoader.LoadLevel("TheEnd");
+		}
+		else {
+			LevelLoader.LoadLevel(UnlockAnimation.UnlockList.Count > 0 ? "UnlockShip" : "MainMenu");
+		}
+	}
+}

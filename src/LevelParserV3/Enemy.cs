@@ -1,0 +1,47 @@
+using System.Collections;
+using UnityEngine;
+
+namespace LevelParserV3
+{
+	/// <summary>
+	/// An enemy on the play field: one a level created, or the Game scene's "Boss". Its art is
+	/// missing, so its SpriteRenderer is blank. It drifts by Velocity; the level actions tween it,
+	/// move it along paths and remove it.
+	/// </summary>
+	[RequireComponent(typeof(SpriteRenderer))]
+	public class Enemy : MonoBehaviour
+	{
+		private const float FadeTime = 0.3f;
+
+		public EnemyImage Image;
+		public float Health;
+		public HealthType HealthType;
+		public Vector2 Velocity;
+		/// <summary>
+		/// The animation clip the level set last, and whether it plays once (true) or loops.
+		/// </summary>
+		public string Animation;
+		public bool AnimationPlaysOnce;
+
+		void Update() {
+			transform.position += (Vector3)(Velocity * Time.deltaTime);
+		}
+
+		/// <summary>
+		/// Fades the sprite out, then destroys the enemy.
+		/// </summary>
+		public void Fade() {
+			StartCoroutine(FadeOut());
+		}
+
+		IEnumerator FadeOut() {
+			SpriteRenderer sprite = GetComponent<SpriteRenderer>();
+			Color color = sprite.color;
+			for (float t = 0f; t < FadeTime; t += Time.deltaTime) {
+				sprite.color = new Color(color.r, color.g, color.b, color.a * (1f - t / FadeTime));
+				yield return null;
+			}
+			Destroy(gameObject);
+		}
+	}
+}
