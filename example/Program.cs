@@ -9,13 +9,13 @@ public static class Program
 	public static void Main()
 	{
 		Engine.RegisterScene("ObbLoader", "MainCamera:Camera", "ObbLoader");
-		Engine.RegisterScene("Preloader", "MainCamera:Camera", "Preloader");
-		Engine.RegisterScene("Headphones", "MainCamera:Camera");
-		Engine.RegisterScene("MainMenu", "MainCamera:Camera");
-		Engine.RegisterScene("Game", "MainCamera:Camera");
-		Engine.RegisterScene("TheEnd", "MainCamera:Camera");
-		Engine.RegisterScene("UnlockShip", "MainCamera:Camera");
-		Engine.RegisterScene("AdsDemo", "MainCamera:Camera");
+		Engine.RegisterScene("Preloader", "MainCamera:Camera", "Preloader", "SocialManager");
+		Engine.RegisterScene("Headphones", "MainCamera:Camera", "HeadphonesIcon:LockPosition");
+		Engine.RegisterScene("MainMenu", "MainCamera:Camera", "OfferPanel", "ChipsLabel:CurrencyLabel", "StarterPackPrice:PriceBoard", "Cursor:MyCursor", "MenuParticles:ParticleIgnoreTimeScale");
+		Engine.RegisterScene("Game", "MainCamera:Camera", "LevelPlayer", "Stars:ParticleSystem", "Boss:LevelParserV3.Enemy", "GameHUD:GameMenu", "BossHealthBar", "ThumbnailPool", "Cursor:MyCursor", "Background:ParalaxBackground", "ShipBackground:ParalaxShipBackground", "Comet:Move", "Dust:ParticlesIgnoreTimeScale", "DanceMan:tk2dSpriteAnimator", "Equalizer", "BlackBorders");
+		Engine.RegisterScene("TheEnd", "MainCamera:Camera", "TheEnd:TheEndMenu", "Fireworks:ParticlesAfterTime");
+		Engine.RegisterScene("UnlockShip", "MainCamera:Camera", "UnlockAnimation");
+		Engine.RegisterScene("AdsDemo", "MainCamera:Camera", "DemoToggle", "AdsDemo/MainMenuOfferWall:DemoPlacement", "AdsDemo/MainMenuRewardedVideo:DemoPlacement", "AdsDemo/InAppOfferWall:DemoPlacement", "AdsDemo/InAppRewardedVideo:DemoPlacement", "AdsDemo/ResurrectionVideo:DemoPlacement", "AdsDemo/GameOverContextual:DemoPlacement", "AdsDemo/ActivateBonusVideo:DemoPlacement");
 		Engine.Start("ObbLoader");
 
 		string line;

@@ -27,7 +27,8 @@ public class LevelDemoComplete : MonoBehaviour
             "time", 0.5f,
             "from", 0f,
             "to", 0.5f,
-            "onupdate", "Alpha"
+            "onupdate", "Alpha",
+            "ignoretimescale", true
             ));
     }
 

@@ -154,19 +154,19 @@ public class ShareMenu : MonoBehaviour
 
     private string ShareText()
     {
-        // All four templates get the same arguments: level number from 1, difficulty name ID,
+        // All four templates get the same arguments: level number from 1, difficulty name,
         // score and store URL.
         if (Game.Level.IsPractice)
         {
             if (_win)
             {
                 return string.Format(Game.Language.GetLocalization("share_practice_win"), 
-                    (Game.Level.CurrentLevel + 1), Game.DifficultyManager.NamesIDs[Game.DifficultyManager.Current - 1], Game.ScoreManager.Score, PlatformManager.StoreURL);
+                    (Game.Level.CurrentLevel + 1), Game.Language.GetLocalization(Game.DifficultyManager.NamesIDs[Game.DifficultyManager.Current - 1]), Game.ScoreManager.Score, PlatformManager.StoreURL);
             }
             else
             {
                 return string.Format(Game.Language.GetLocalization("share_practice_lose"), 
-                    (Game.Level.CurrentLevel + 1), Game.DifficultyManager.NamesIDs[Game.DifficultyManager.Current - 1], Game.ScoreManager.Score, PlatformManager.StoreURL);
+                    (Game.Level.CurrentLevel + 1), Game.Language.GetLocalization(Game.DifficultyManager.NamesIDs[Game.DifficultyManager.Current - 1]), Game.ScoreManager.Score, PlatformManager.StoreURL);
             }
         }
         else
@@ -174,12 +174,12 @@ public class ShareMenu : MonoBehaviour
             if (_win)
             {
                 return string.Format(Game.Language.GetLocalization("share_win"), 
-                    (Game.Level.CurrentLevel + 1), Game.DifficultyManager.NamesIDs[Game.DifficultyManager.Current - 1], Game.ScoreManager.Score, PlatformManager.StoreURL);
+                    (Game.Level.CurrentLevel + 1), Game.Language.GetLocalization(Game.DifficultyManager.NamesIDs[Game.DifficultyManager.Current - 1]), Game.ScoreManager.Score, PlatformManager.StoreURL);
             }
             else
             {
                 return string.Format(Game.Language.GetLocalization("share_lose"), 
-                    (Game.Level.CurrentLevel + 1), Game.DifficultyManager.NamesIDs[Game.DifficultyManager.Current - 1], Game.ScoreManager.Score, PlatformManager.StoreURL);
+                    (Game.Level.CurrentLevel + 1), Game.Language.GetLocalization(Game.DifficultyManager.NamesIDs[Game.DifficultyManager.Current - 1]), Game.ScoreManager.Score, PlatformManager.StoreURL);
             }
         }
     }

@@ -1,5 +1,43 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using Xunit;
 
 // The stand-in engine is one global world: tests that use it run one at a time.
 [CollectionDefinition("Engine", DisableParallelization = true)]
-public class EngineCollection { }
+public class EngineCollection
+{
+	// PlayerPrefs of the tests go to a file of their own, not to the working folder.
+	[ModuleInitializer]
+	internal static void UseTemporaryPrefs()
+	{
+		Environment.SetEnvironmentVariable("UNITY_PREFS_PATH", Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid() + ".prefs"));
+	}
+}
+
+/// <summary>A test with PlayerPrefs of its own, so the health, money and ships it sets reach no other test.</summary>
+[Collection("Engine")]
+public abstract class EngineTest : IDisposable
+{
+	private readonly string _oldPrefsPath = Environment.GetEnvironmentVariable("UNITY_PREFS_PATH");
+	protected readonly string _prefsPath = Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid() + ".prefs");
+
+	protected EngineTest()
+	{
+		Environment.SetEnvironmentVariable("UNITY_PREFS_PATH", _prefsPath);
+	}
+
+	public virtual void Dispose()
+	{
+		Environment.SetEnvironmentVariable("UNITY_PREFS_PATH", _oldPrefsPath);
+		File.Delete(_prefsPath);
+	}
+
+	/// <summary>The edition and demo flag that Game.json would give.</summary>
+	protected static void SetEdition(GamePlatform platform, bool demo = false)
+	{
+		typeof(Game).GetField("_platform", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Game.Instance, platform);
+		typeof(Game).GetField("_isDemo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Game.Instance, demo);
+	}
+}

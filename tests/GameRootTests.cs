@@ -4,29 +4,12 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-[Collection("Engine")]
-public class GameRootTests : IDisposable
+public class GameRootTests : EngineTest
 {
-	private readonly string _oldPrefsPath = Environment.GetEnvironmentVariable("UNITY_PREFS_PATH");
-	private readonly string _prefsPath = Path.Combine(Path.GetTempPath(), "gameroottests-" + Guid.NewGuid() + ".prefs");
-
 	public GameRootTests()
 	{
-		Environment.SetEnvironmentVariable("UNITY_PREFS_PATH", _prefsPath);
 		Engine.RegisterScene("GameRootTests", "MainCamera:Camera");
 		Engine.RegisterScene("GameRootTests.Other", "MainCamera:Camera");
-	}
-
-	public void Dispose()
-	{
-		Environment.SetEnvironmentVariable("UNITY_PREFS_PATH", _oldPrefsPath);
-		File.Delete(_prefsPath);
-	}
-
-	private static void SetEdition(GamePlatform platform, bool demo)
-	{
-		typeof(Game).GetField("_platform", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Game.Instance, platform);
-		typeof(Game).GetField("_isDemo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Game.Instance, demo);
 	}
 
 	[Fact]
@@ -48,8 +31,8 @@ public class GameRootTests : IDisposable
 			Console.SetOut(stdout);
 		}
 		Assert.Equal("Headphones", Application.loadedLevelName);
-		// Leaderboard.Init ran for the Steam edition that Game.json sets.
-		Assert.Contains("Initialized", log.ToString());
+		// Leaderboard.Init signed in to the game service of the Free edition that Game.json sets.
+		Assert.Contains("Connected to google play", log.ToString());
 		Assert.NotNull(Game.Sound);
 		Assert.Same(Game.Instance.transform, Game.Level.transform.parent);
 	}
@@ -110,10 +93,10 @@ public class GameRootTests : IDisposable
 	public void EditionSwitchesFollowGameJson()
 	{
 		Engine.Start("GameRootTests");
-		Assert.Equal(GamePlatform.Steam, Game.CurrentPlatform);
-		Assert.True(PlatformManager.UseMouse);
-		Assert.True(PlatformManager.IsPaidVersion);
-		Assert.False(PlatformManager.Advertising);
+		Assert.Equal(GamePlatform.Free, Game.CurrentPlatform);
+		Assert.False(PlatformManager.UseMouse);
+		Assert.True(PlatformManager.IsFreeVersion);
+		Assert.True(PlatformManager.Advertising);
 		Assert.True(PlatformManager.LeaderboardsAndAchievements);
 	}
 

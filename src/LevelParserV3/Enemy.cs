@@ -34,6 +34,10 @@ namespace LevelParserV3
 			StartCoroutine(FadeOut());
 		}
 
+		public override string Describe() {
+			return "at " + (Vector2)transform.position + (Animation != null ? " playing " + Animation : "");
+		}
+
 		IEnumerator FadeOut() {
 			SpriteRenderer sprite = GetComponent<SpriteRenderer>();
 			Color color = sprite.color;

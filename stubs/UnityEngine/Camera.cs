@@ -12,6 +12,7 @@ namespace UnityEngine
 		public float nearClipPlane = 0.3f;
 		public float farClipPlane = 1000f;
 		public Color backgroundColor = new Color(0.192f, 0.302f, 0.475f, 0f);
+		public override string Describe() => "background " + backgroundColor;
 		public TransparencySortMode transparencySortMode;
 
 		/// <summary>The enabled camera of an active scene object tagged "MainCamera", else the first enabled one.</summary>

@@ -42,12 +42,15 @@ namespace UnityEngine
 		public static void Start(string firstScene)
 		{
 			busy = true;
+			// Scene objects go before the persistent ones they may still use in OnDisable.
+			foreach (var g in objects.ToArray()) if (g.transform.parent == null && !g.keep) DestroyNow(g);
 			foreach (var g in objects.ToArray()) if (g.transform.parent == null) DestroyNow(g);
 			objects.Clear(); startQueue.Clear(); invokes.Clear(); pendingDestroy.Clear();
 			foreach (var co in coroutines) Finish(co);
 			coroutines.Clear();
 			pendingScene = null;
 			Time.Reset();
+			Random.InitState(0);
 			Input.Reset();
 			Application.loadedLevelName = "";
 			Application.loadedLevel = 0;
@@ -76,6 +79,7 @@ namespace UnityEngine
 		public static string Describe()
 		{
 			var sb = new StringBuilder();
+			if (Cursor.CurrentTexture != null) sb.Append("(cursor ").Append(Cursor.CurrentTexture.name).Append(")\n");
 			foreach (var g in objects) if (g.transform.parent == null) Describe(g, 0, sb);
 			return sb.ToString();
 		}
@@ -83,6 +87,10 @@ namespace UnityEngine
 		{
 			if (g.destroyed || !g.activeInHierarchy) return;
 			sb.Append(' ', depth * 2).Append(g.name);
+			var tr = g.transform;
+			if (tr.localPosition != Vector3.zero) sb.Append(" at ").Append(tr.localPosition);
+			if (tr.localRotation != Quaternion.identity) sb.Append(" rot ").Append(tr.localEulerAngles.z.ToString("0.#", System.Globalization.CultureInfo.InvariantCulture));
+			if (tr.localScale != Vector3.one) sb.Append(" scale ").Append(tr.localScale);
 			foreach (var c in g.components)
 			{
 				string d = c.destroyed ? null : c.Describe();

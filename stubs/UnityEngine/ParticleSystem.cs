@@ -29,6 +29,7 @@ namespace UnityEngine
 		public bool isPlaying { get; private set; }
 		public float time { get; set; }
 		public int particleCount => _particles.Count;
+		public override string Describe() => "particles " + _particles.Count + " time " + time.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
 
 		public void Play(bool withChildren = true) { isPlaying = true; _paused = false; ForChildren(withChildren, p => p.Play(false)); }
 		public void Stop(bool withChildren = true) { isPlaying = false; _paused = false; time = 0f; ForChildren(withChildren, p => p.Stop(false)); }
