@@ -175,11 +175,11 @@ public class AdvertisingManager : MonoBehaviour {
 	}
 
 	public bool IsTapjoyReady(Placement placement) {
-		return _initialized && TapjoyAd.IsReady(placement);
+		return TapjoyAd.IsReady(placement);
 	}
 
 	public bool IsFyberReady(Placement placement) {
-		return _initialized && FyberAd.IsReady(placement);
+		return FyberAd.IsReady(placement);
 	}
 
 	public static void Log(string message) {

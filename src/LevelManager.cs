@@ -55,15 +55,12 @@ public class LevelManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// After the share screen: a demo ends on its demo-complete screen; otherwise the last level
-	/// goes to the ending, and then pending ship unlocks come before the main menu.
+	/// After the share screen: a demo ends on its demo-complete screen; otherwise pending ship
+	/// unlocks come before the main menu.
 	/// </summary>
 	private void OnWinClosed() {
 		if (PlatformManager.DemoBuild) {
 			LevelDemoComplete.Show();
-		}
-		else if (!IsPractice && CurrentLevel == _levels.Length - 1) {
-			LevelLoader.LoadLevel("TheEnd");
 		}
 		else {
 			LevelLoader.LoadLevel(UnlockAnimation.UnlockList.Count > 0 ? "UnlockShip" : "MainMenu");
