@@ -49,8 +49,13 @@ public static class Program
 					Engine.RunFrames(1);
 					break;
 				case "key":
-					Engine.PressKey((KeyCode)Enum.Parse(typeof(KeyCode), words[1]));
-					Engine.RunFrames(2);
+					KeyCode key;
+					if (Enum.TryParse(words[1], out key)) {
+						Engine.PressKey(key);
+						Engine.RunFrames(2);
+					} else {
+						Console.WriteLine("unknown key " + words[1]);
+					}
 					break;
 				case "mouse":
 					Engine.SetMouse(Number(words[1]), Number(words[2]));
@@ -67,6 +72,7 @@ public static class Program
 					break;
 			}
 		}
+		Engine.Quit();
 	}
 
 	static float Number(string word)

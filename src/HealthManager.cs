@@ -29,4 +29,15 @@ public class HealthManager : Singleton<HealthManager>
 		}
 		return health;
 	}
+
+	void OnApplicationPause(bool paused)
+	{
+		// While the game is away each hurt ship announces when it is full again; its timer cancels
+		// the notice once the game ticks again.
+		if (paused) {
+			foreach (var ship in Game.Upgrade.Ships) {
+				GetShipHealth(ship).NotifyWhenFull();
+			}
+		}
+	}
 }

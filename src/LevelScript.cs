@@ -96,36 +96,48 @@ public class LevelScript
 	}
 
 	/// <summary>
-	/// Forwards each later change of localKey to outputName on the caller's board.
+	/// Forwards each later change of localKey to outputName on the caller's board, adding its
+	/// elements to those already there: runs started with the same output name fill one set.
 	/// </summary>
 	public static void SubscribeOutput(Blackboard outboard, Blackboard local, string outputName, string localKey) {
 		if (outboard != null && outputName != null) {
-			local.SubscribeForChanges(localKey, (b, o) => outboard.SetValue(outputName, o));
+			local.SubscribeForChanges(localKey, (b, o) => {
+				List<object> elements = Blackboard.Elements(outboard.GetValue(outputName));
+				foreach (object element in Blackboard.Elements(o)) {
+					if (!elements.Contains(element)) {
+						elements.Add(element);
+					}
+				}
+				outboard.SetValue(outputName, elements);
+			});
 		}
 	}
 
 	/// <summary>
-	/// targetKey follows whichever of the named keys changed last.
-	/// </summary>
-	public static void SubscribeVariable(Blackboard b, InputFunc k0, InputFunc k1, InputFunc k2, InputFunc k3, InputFunc k4, InputFunc k5, InputFunc k6, InputFunc k7, string targetKey) {
-		foreach (string key in Keys(k0, k1, k2, k3, k4, k5, k6, k7)) {
-			b.SubscribeForChanges(key, (board, o) => board.SetValue(targetKey, o));
-			if (b.GetValue(key) != null) {
-				b.SetValue(targetKey, b.GetValue(key));
-			}
-		}
-	}
-
-	/// <summary>
-	/// targetKey holds one list of the elements under the named keys, in the order of the keys, and
+	/// targetKey holds the values set under the named keys together, in the order of the keys, and
 	/// is rebuilt whenever one of them changes.
 	/// </summary>
+	public static void SubscribeVariable(Blackboard b, InputFunc k0, InputFunc k1, InputFunc k2, InputFunc k3, InputFunc k4, InputFunc k5, InputFunc k6, InputFunc k7, string targetKey) {
+		Join(b, Keys(k0, k1, k2, k3, k4, k5, k6, k7), targetKey, false);
+	}
+
+	/// <summary>
+	/// The same, flattened: targetKey holds one list of the elements under the named keys.
+	/// </summary>
 	public static void SubscribeListVariable(Blackboard b, InputFunc k0, InputFunc k1, InputFunc k2, InputFunc k3, InputFunc k4, InputFunc k5, InputFunc k6, InputFunc k7, string targetKey) {
-		List<string> keys = Keys(k0, k1, k2, k3, k4, k5, k6, k7);
+		Join(b, Keys(k0, k1, k2, k3, k4, k5, k6, k7), targetKey, true);
+	}
+
+	static void Join(Blackboard b, List<string> keys, string targetKey, bool flatten) {
 		Action<Blackboard, object> gather = (board, o) => {
 			var list = new List<object>();
 			foreach (string key in keys) {
-				list.AddRange(Blackboard.Elements(board.GetValue(key)));
+				object value = board.GetValue(key);
+				if (flatten) {
+					list.AddRange(Blackboard.Elements(value));
+				} else if (value != null) {
+					list.Add(value);
+				}
 			}
 			board.SetValue(targetKey, list);
 		};

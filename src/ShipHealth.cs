@@ -58,6 +58,15 @@ public class ShipHealth
 		Current = Max;
 	}
 
+	/// <summary>
+	/// Schedules a local notification for the moment the ship is full again; at full health it only
+	/// clears a pending one.
+	/// </summary>
+	public void NotifyWhenFull()
+	{
+		_timer.SetLocalNotification(Max - Current, Game.Language.GetLocalization("notify_health_title"), Game.Language.GetLocalization("notify_health_text"));
+	}
+
 	public void Hit()
 	{
 		// Refilling starts a whole interval after the first point is lost.

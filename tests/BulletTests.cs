@@ -5,27 +5,17 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-[Collection("Engine")]
-public class BulletTests
+public class BulletTests : EngineTest
 {
-	// A fresh world in the Game scene (with a camera showing 480 units high), the chosen ship current
-	// and every ship back to its starting state.
+	// A fresh world in the Game scene (with a camera showing 480 units high) and the chosen ship current.
 	static void NewWorld(string currentShip = "scout", bool tutorial = false)
 	{
 		Engine.RegisterScene("Blank");
-		Engine.RegisterScene("Game", "Main Camera:Camera");
+		Engine.RegisterScene("Game", "MainCamera:Camera");
 		Engine.Start("Blank");
-		foreach (var ship in Game.Upgrade.Ships)
-		{
-			PlayerPrefs.DeleteKey("Ship." + ship.ID + ".Unlocked");
-			PlayerPrefs.DeleteKey("Ship." + ship.ID + ".BombsLevel");
-			PlayerPrefs.DeleteKey("ShipHealth." + ship.ID + ".Current");
-			PlayerPrefs.DeleteKey("Timer.ShipHealth." + ship.ID + ".StartTime");
-		}
 		PlayerPrefs.SetString("CurrentShip", currentShip);
 		Game.Level.IsTutorial = tutorial;
 		Application.LoadLevel("Game");
-		Camera.main.orthographicSize = 240f;
 	}
 
 	static ParticleBullet Bullet(float x, float y, float speed = 0f, float angle = 0f)
@@ -128,16 +118,9 @@ public class BulletTests
 		NewWorld();
 		Game.Upgrade.CurrentShip = Ship("bomber");
 		PlayerPrefs.Save();
-		try
-		{
-			Engine.Start("Blank");
-			Assert.Equal("bomber", Game.Upgrade.CurrentShip.ID);
-		}
-		finally
-		{
-			PlayerPrefs.DeleteKey("CurrentShip");
-			PlayerPrefs.Save();
-		}
+
+		Engine.Start("Blank");
+		Assert.Equal("bomber", Game.Upgrade.CurrentShip.ID);
 	}
 
 	[Fact]
@@ -179,6 +162,29 @@ public class BulletTests
 		Engine.RunFrames(1);
 
 		Assert.Equal(3, health.Current);
+	}
+
+	[Fact]
+	public void HealthPanelShowsTheTimeLeftAndPaysAFullRefillWithChips()
+	{
+		NewWorld();
+		var health = Singleton<HealthManager>.Instance.CurrentShipHealth;
+		health.Hit();
+		var panel = UnityEngine.Object.Instantiate(Resources.Load<HealthInfoPanel>("HealthInfoPanel"));
+		panel.SetShip(Ship("scout"));
+		Engine.RunFrames(1);
+		var label = GameObject.Find("HealthInfoPanel(Clone)/HealthLabel").GetComponent<tk2dTextMesh>();
+		Assert.Matches("^2/3  (10:00|9:59)$", label.text);
+		// One point at 5 chips, doubled in the Free edition.
+		Assert.Equal("10", GameObject.Find("HealthInfoPanel(Clone)/ReplenishCost").GetComponent<tk2dTextMesh>().text);
+
+		Currency.Current = 15;
+		panel.OnReplenishClick();
+		Engine.RunFrames(1);
+
+		Assert.Equal(5, Currency.Current);
+		Assert.Equal("3/3", label.text);
+		Assert.Null(GameObject.Find("HealthInfoPanel(Clone)/ReplenishButton"));
 	}
 
 	[Fact]

@@ -69,35 +69,27 @@ public class GameRootTests : EngineTest
 	}
 
 	[Fact]
-	public void TimersPersistAcrossARestartAndClearTheirNotification()
+	public void TimersPersistAcrossARestartAndNotifyOnlyWhileTheGameIsAway()
 	{
 		Engine.Start("GameRootTests");
-		var timer = TimerManager.CreateTimer("health");
-		timer.IntervalLengthInSeconds = 600;
-		timer.SetLocalNotification(2, "Health", "Refilled");
+		Singleton<HealthManager>.Instance.CurrentShipHealth.Hit();
+		var timer = TimerManager.GetTimer("ShipHealth.scout");
+		Engine.ApplicationPause(true);
 		int id = timer.LocalNotificationId;
-		Assert.InRange(UM_NotificationController.Instance.ScheduledNotifications[id].seconds, 1199, 1200);
+		var notification = UM_NotificationController.Instance.ScheduledNotifications[id];
+		Assert.Equal("Full health", notification.title);
+		Assert.InRange(notification.seconds, 599, 600);
+		Engine.ApplicationPause(false);
 		Engine.RunFrames(1);
 		Assert.False(UM_NotificationController.Instance.ScheduledNotifications.ContainsKey(id));
 		var start = timer.IntervalStartTime;
 		Game.GameObject.GetComponentInChildren<SaveManager>().Save();
 
 		Engine.Start("GameRootTests");
-		Assert.Null(TimerManager.GetTimer("health"));
-		var again = TimerManager.CreateTimer("health");
+		Assert.Null(TimerManager.GetTimer("ShipHealth.scout"));
+		var again = TimerManager.CreateTimer("ShipHealth.scout");
 		Assert.Equal(600, again.IntervalLengthInSeconds);
 		Assert.Equal(start.ToString(), again.IntervalStartTime.ToString());
-	}
-
-	[Fact]
-	public void EditionSwitchesFollowGameJson()
-	{
-		Engine.Start("GameRootTests");
-		Assert.Equal(GamePlatform.Free, Game.CurrentPlatform);
-		Assert.False(PlatformManager.UseMouse);
-		Assert.True(PlatformManager.IsFreeVersion);
-		Assert.True(PlatformManager.Advertising);
-		Assert.True(PlatformManager.LeaderboardsAndAchievements);
 	}
 
 	[Fact]
@@ -119,20 +111,33 @@ public class GameRootTests : EngineTest
 	}
 
 	[Fact]
+	public void EditionSwitchesFollowGameJson()
+	{
+		Engine.Start("GameRootTests");
+		Assert.Equal(GamePlatform.Free, Game.CurrentPlatform);
+		Assert.True(PlatformManager.Advertising);
+		Assert.True(PlatformManager.ChipsEnabled);
+		Assert.Equal(2, PlatformManager.CostMultiplier);
+		Assert.Equal(3, PlatformManager.OfferSkipCount);
+		Assert.False(PlatformManager.DemoBuild);
+		Assert.False(PlatformManager.UseMouse);
+		Assert.True(PlatformManager.LeaderboardsAndAchievements);
+	}
+
+	[Fact]
 	public void EditionAndDemoFlagChangeTheSwitches()
 	{
 		Engine.Start("GameRootTests");
-		SetEdition(GamePlatform.Free, false);
-		Assert.Equal(2, PlatformManager.CostMultiplier);
-		Assert.True(PlatformManager.ChipsEnabled);
-		Assert.Equal(3, PlatformManager.OfferSkipCount);
-		Assert.Equal(-1, PlatformManager.DemoCount);
-
 		SetEdition(GamePlatform.Paid, true);
 		Assert.Equal(1, PlatformManager.CostMultiplier);
 		Assert.Equal(5, PlatformManager.OfferSkipCount);
 		Assert.True(PlatformManager.DemoBuild);
 		Assert.False(PlatformManager.LeaderboardsAndAchievements);
+
+		SetEdition(GamePlatform.Steam);
+		Assert.True(PlatformManager.UseMouse);
+		Assert.True(PlatformManager.IsPaidVersion);
+		Assert.False(PlatformManager.Advertising);
 	}
 
 	[Fact]

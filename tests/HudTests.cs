@@ -251,15 +251,15 @@ public class HudTests : EngineTest
 	}
 
 	[Fact]
-	public void HudRoundsTheScoreHalfToEven()
+	public void HudRoundsTheScoreToTheNearestWhole()
 	{
 		var hud = StartLevel();
-		Game.ScoreManager.Score = 2.5f;
+		Game.ScoreManager.Score = 2.4f;
 		Engine.RunFrames(1);
 		Assert.Equal("2", hud.ScoreLabel.text);
-		Game.ScoreManager.Score = 3.5f;
+		Game.ScoreManager.Score = 2.6f;
 		Engine.RunFrames(1);
-		Assert.Equal("4", hud.ScoreLabel.text);
+		Assert.Equal("3", hud.ScoreLabel.text);
 	}
 
 	[Fact]

@@ -153,16 +153,20 @@ public class LevelTests
 		Assert.Equal(3f, inner.GetValue("node_1.output_patterninput"));
 
 		outer.SetValue("node_5.output_value", -1f);
-		inner.SetValue("node_2.output_enemy(ies)", "spawned");
+		inner.SetValue("node_2.output_enemy(ies)", "left");
 		Assert.Equal(-1f, inner.GetValue("node_0.output_patterninput"));
-		Assert.Equal("spawned", outer.GetValue("node_7.output_enemy"));
+		// A second run with the same output name adds to the set.
+		var twin = new Blackboard();
+		LevelScript.SubscribeOutput(outer, twin, "node_7.output_enemy", "node_2.output_enemy(ies)");
+		twin.SetValue("node_2.output_enemy(ies)", "right");
+		Assert.Equal(new object[] { "left", "right" }, outer.GetValue("node_7.output_enemy"));
 	}
 
 	[Fact]
 	public void AKeyGathersTheLiveEnemiesAndEachOneCasts()
 	{
 		var board = Runtime();
-		LevelScript.SubscribeListVariable(board, V("node_0.output_enemy(ies)"), V("node_1.output_enemy(ies)"), null, null, null, null, null, null, "node_2.output_value");
+		LevelScript.SubscribeVariable(board, V("node_0.output_enemy(ies)"), V("node_1.output_enemy(ies)"), null, null, null, null, null, null, "node_2.output_value");
 		Enemy first = NewEnemy(board, "node_0.output_enemy(ies)", new Vector2(-100f, 100f));
 		NewEnemy(board, "node_1.output_enemy(ies)", new Vector2(100f, 100f));
 

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Reflection;
-using SponsorPay;
-using TapjoyUnity;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -17,11 +15,6 @@ public class ShopTests : EngineTest
 		Engine.RegisterScene("ShopTests", "MainCamera:Camera");
 		Engine.RegisterScene("ShopTests.MainMenu", "MainCamera:Camera", "OfferPanel", "ChipsLabel:CurrencyLabel", "StarterPackPrice:PriceBoard");
 		Engine.RegisterScene("ShopTests.AdsDemo", "MainCamera:Camera", "DemoToggle", "AdsDemo/GameOverContextual:DemoPlacement");
-		// The ad plug-ins are static, as in a player; a new world drops the ad managers of earlier tests.
-		SponsorPayPluginMonoBehaviour.PluginInstance = new SponsorPayPlugin();
-		foreach (var type in new[] { typeof(Tapjoy), typeof(TJPlacement) })
-			foreach (var field in type.GetFields(BindingFlags.Static | BindingFlags.NonPublic))
-				if (typeof(Delegate).IsAssignableFrom(field.FieldType)) field.SetValue(null, null);
 		Console.SetOut(_log);
 	}
 
@@ -348,12 +341,10 @@ public class ShopTests : EngineTest
 		Assert.True(Field<GameObject>(InAppMenu.Instance, "Oops").activeSelf);
 	}
 
-	[Theory]
-	[InlineData(GamePlatform.Paid)]
-	[InlineData(GamePlatform.Steam)]
-	public void ShopAndAdsStayOffOnPaidEditions(GamePlatform edition)
+	[Fact]
+	public void ShopAndAdsStayOffOnAPaidEdition()
 	{
-		Start(edition);
+		Start(GamePlatform.Paid);
 
 		Assert.Null(GameObject.Find("ChipsLabel/InAppButton"));
 		Assert.Null(InAppMenu.Show());

@@ -39,13 +39,6 @@ namespace DorvoRa
 
         private IEnumerator Run()
         {
-            // Prepare shows the start value at once, so the target does not keep its old look
-            // during the Delay.
-            if (_settings.Prepare)
-            {
-                Execute(0f, _settings.Backward);
-            }
-
             var delay = _settings.Delay;
             while (delay > 0f)
             {
@@ -53,8 +46,7 @@ namespace DorvoRa
                 delay -= DeltaTime();
             }
 
-            // FastForward skips that many seconds of the first loop.
-            var time = _settings.FastForward;
+            var time = 0f;
             var backward = _settings.Backward;
             var loop = 0;
             while (true)
@@ -100,7 +92,8 @@ namespace DorvoRa
 
         /// <summary>
         /// Writes the value at this point (0..1) of a loop. Backward plays the loop from its end.
-        /// A non-zero Magnitude scales the eased change, e.g. 0.5 goes only half way.
+        /// Without a LerpFunction (Tween called directly, as FullMenuPanel and InAppMenu do) the
+        /// value is a float.
         /// </summary>
         private void Execute(float t, bool backward)
         {
@@ -112,33 +105,12 @@ namespace DorvoRa
             {
                 t = _settings.Easing(t);
             }
-            if (_settings.Magnitude != 0f)
-            {
-                t *= _settings.Magnitude;
-            }
-
-            var lerp = _settings.LerpFunction ?? DefaultLerp;
+            var lerp = _settings.LerpFunction ?? LerpFunctions.FloatUnclamped;
             var value = (T)lerp(_settings.StartValue, _settings.EndValue, t);
             if (_settings.OnExecute != null)
             {
                 _settings.OnExecute(value);
             }
-        }
-
-        /// <summary>
-        /// Used when the caller set no LerpFunction, as Tween called directly leaves it.
-        /// </summary>
-        private static object DefaultLerp(object from, object to, float t)
-        {
-            if (from is Vector3)
-            {
-                return LerpFunctions.Vector3Unclamped(from, to, t);
-            }
-            if (from is Vector2)
-            {
-                return LerpFunctions.Vector2Unclamped(from, to, t);
-            }
-            return LerpFunctions.FloatUnclamped(from, to, t);
         }
     }
 }

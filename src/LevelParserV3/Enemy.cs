@@ -35,7 +35,7 @@ namespace LevelParserV3
 		}
 
 		public override string Describe() {
-			return "at " + (Vector2)transform.position + (Animation != null ? " playing " + Animation : "");
+			return Animation != null ? "playing " + Animation : null;
 		}
 
 		IEnumerator FadeOut() {

@@ -117,9 +117,9 @@ namespace LevelParserV3
 
 		/// <summary>
 		/// Starts the patterns numbered after it that have no caller: the enemies of Pattern_53 go to
-		/// Pattern_55, Pattern_63 and Pattern_67, the bullets of Pattern_57 to Pattern_62, and Pattern_65
-		/// and Pattern_69 drive Pattern_66 along their path. Pattern_64 is not started: its count input
-		/// is lost.
+		/// Pattern_55 and Pattern_67, the bullets of Pattern_57 to Pattern_62, and Pattern_65 and
+		/// Pattern_69 drive Pattern_66 along their path. Pattern_64 is not started, as its count input
+		/// is lost, nor Pattern_63, whose stopped bullet only Pattern_64 takes on.
 		/// </summary>
 		IEnumerator Pattern_52(float launchTime, Blackboard outboard) {
 			var blackboard = new Blackboard();
@@ -128,7 +128,6 @@ namespace LevelParserV3
 			}
 			Player.StartCoroutine(Pattern_53(launchTime, blackboard, "node_0.output_enemies"));
 			Player.StartCoroutine(Pattern_55(launchTime, blackboard, (c, i, t, l, castc, casti) => "node_0.output_enemies"));
-			Player.StartCoroutine(Pattern_63(launchTime, blackboard, (c, i, t, l, castc, casti) => "node_0.output_enemies", "node_2.output_bullet"));
 			Player.StartCoroutine(Pattern_67(launchTime, blackboard, (c, i, t, l, castc, casti) => "node_0.output_enemies"));
 			Player.StartCoroutine(Pattern_57(launchTime, blackboard, "node_1.output_bullets"));
 			Player.StartCoroutine(Pattern_62(launchTime, blackboard, (c, i, t, l, castc, casti) => "node_1.output_bullets"));

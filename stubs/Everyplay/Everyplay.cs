@@ -25,5 +25,6 @@ public static class Everyplay
 	private static void Reset()
 	{
 		IsRecording = false;
+		RecordingSession = 0;
 	}
 }

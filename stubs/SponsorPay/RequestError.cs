@@ -3,8 +3,8 @@ namespace SponsorPay
 {
 	public class RequestError
 	{
-		public string Message { get; set; }
-		public string Code { get; set; }
-		public string Type { get; set; }
+		public string Message { get; }
+		public string Code { get; }
+		public string Type { get; }
 	}
 }

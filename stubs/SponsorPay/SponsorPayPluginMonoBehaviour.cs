@@ -10,6 +10,10 @@ public class SponsorPayPluginMonoBehaviour : MonoBehaviour
 
 	private static SponsorPayPluginMonoBehaviour _host;
 
+	// A new world (Engine.Start) gets a new plug-in, without the old world's handlers.
+	[RuntimeInitializeOnLoadMethod]
+	private static void Reset() => PluginInstance = new SponsorPayPlugin();
+
 	internal static void Later(Action action)
 	{
 		if (_host == null)

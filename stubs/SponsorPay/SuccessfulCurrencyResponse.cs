@@ -3,7 +3,7 @@ namespace SponsorPay
 {
 	public class SuccessfulCurrencyResponse
 	{
-		public SuccessfulCurrencyResponse(double deltaOfCoins, string currencyId)
+		internal SuccessfulCurrencyResponse(double deltaOfCoins, string currencyId)
 		{
 			DeltaOfCoins = deltaOfCoins;
 			CurrencyId = currencyId;

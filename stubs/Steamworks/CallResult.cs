@@ -8,7 +8,7 @@ namespace Steamworks
 		private APIDispatchDelegate _func;
 		private ulong _call;
 
-		public CallResult(APIDispatchDelegate func = null)
+		private CallResult(APIDispatchDelegate func)
 		{
 			_func = func;
 		}

@@ -7,7 +7,7 @@ namespace Steamworks
 
 		private readonly DispatchDelegate _func;
 
-		public Callback(DispatchDelegate func)
+		private Callback(DispatchDelegate func)
 		{
 			_func = func;
 			SteamManager.Instance.Listen(typeof(T), data => _func((T)data));

@@ -3,9 +3,9 @@ namespace Steamworks
 {
 	public struct AppId_t
 	{
-		public uint m_AppId;
+		internal readonly uint m_AppId;
 
-		public AppId_t(uint value)
+		internal AppId_t(uint value)
 		{
 			m_AppId = value;
 		}
@@ -13,9 +13,9 @@ namespace Steamworks
 
 	public struct SteamAPICall_t
 	{
-		public ulong m_SteamAPICall;
+		internal readonly ulong m_SteamAPICall;
 
-		public SteamAPICall_t(ulong value)
+		internal SteamAPICall_t(ulong value)
 		{
 			m_SteamAPICall = value;
 		}
@@ -23,9 +23,9 @@ namespace Steamworks
 
 	public struct SteamLeaderboard_t
 	{
-		public ulong m_SteamLeaderboard;
+		internal readonly ulong m_SteamLeaderboard;
 
-		public SteamLeaderboard_t(ulong value)
+		internal SteamLeaderboard_t(ulong value)
 		{
 			m_SteamLeaderboard = value;
 		}
@@ -34,7 +34,7 @@ namespace Steamworks
 	/// <summary>A 64-bit game id; for an app it is the app id (game type 0, no mod).</summary>
 	public struct CGameID
 	{
-		public ulong m_GameID;
+		private readonly ulong m_GameID;
 
 		public CGameID(AppId_t nAppID)
 		{

@@ -17,6 +17,17 @@ namespace TapjoyUnity
 		public static event OnContentShowHandler OnContentShow;
 		public static event OnContentDismissHandler OnContentDismiss;
 
+		// A new world (Engine.Start) drops the handlers of the old one, as a new player process would.
+		[RuntimeInitializeOnLoadMethod]
+		private static void Reset()
+		{
+			OnRequestSuccess = null;
+			OnRequestFailure = null;
+			OnContentReady = null;
+			OnContentShow = null;
+			OnContentDismiss = null;
+		}
+
 		private readonly string _name;
 		private bool _available;
 		private bool _ready;

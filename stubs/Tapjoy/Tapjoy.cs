@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace TapjoyUnity
 {
-	public sealed class Tapjoy
+	public static class Tapjoy
 	{
 		public delegate void OnConnectSuccessHandler();
 		public delegate void OnConnectFailureHandler();
@@ -12,6 +12,15 @@ namespace TapjoyUnity
 		public static event OnConnectSuccessHandler OnConnectSuccess;
 		public static event OnConnectFailureHandler OnConnectFailure;
 		public static event OnEarnedCurrencyHandler OnEarnedCurrency;
+
+		// A new world (Engine.Start) drops the handlers of the old one, as a new player process would.
+		[RuntimeInitializeOnLoadMethod]
+		private static void Reset()
+		{
+			OnConnectSuccess = null;
+			OnConnectFailure = null;
+			OnEarnedCurrency = null;
+		}
 
 		public static bool IsConnected => TapjoyComponent.Exists && TapjoyComponent.Host.connected;
 

@@ -8,6 +8,14 @@ public class UM_GameServiceManager : SA_Singleton<UM_GameServiceManager>
 	public static event Action OnPlayerConnected = delegate { };
 	public static event Action OnPlayerDisconnected = delegate { };
 
+	// A new world (Engine.Start) drops the handlers of the old one; Leaderboard.Init adds them again.
+	[RuntimeInitializeOnLoadMethod]
+	private static void Reset()
+	{
+		OnPlayerConnected = delegate { };
+		OnPlayerDisconnected = delegate { };
+	}
+
 	private readonly Dictionary<string, long> _scores = new Dictionary<string, long>();
 	private readonly Dictionary<string, float> _achievements = new Dictionary<string, float>();
 	private UM_ConnectionState _state = UM_ConnectionState.UNDEFINED;

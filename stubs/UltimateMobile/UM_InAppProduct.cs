@@ -11,7 +11,7 @@ public class UM_InAppProduct
 	public IOSProductTemplate IOSTemplate = new IOSProductTemplate();
 	public GoogleProductTemplate AndroidTemplate = new GoogleProductTemplate();
 
-	public string AndroidId { get => AndroidTemplate.SKU; set => AndroidTemplate.SKU = value; }
+	public string AndroidId { set => AndroidTemplate.SKU = value; }
 
 	/// <summary>The price of the running platform's store, e.g. "0.99".</summary>
 	public string ActualPrice

@@ -8,6 +8,11 @@ public class UM_InAppPurchaseManager : SA_Singleton<UM_InAppPurchaseManager>
 	public static event Action<UM_PurchaseResult> OnPurchaseFlowFinishedAction = delegate { };
 	public static event Action<UM_BillingConnectionResult> OnBillingConnectFinishedAction = delegate { };
 
+	// A new world (Engine.Start) drops the connection handlers (InAppPurchase.Init adds them again) and keeps the purchase
+	// handlers: the game's static InAppPurchase objects add those once, when their class is first used.
+	[RuntimeInitializeOnLoadMethod]
+	private static void Reset() => OnBillingConnectFinishedAction = delegate { };
+
 	private readonly HashSet<string> _owned = new HashSet<string>();
 	private bool _connected;
 	private bool _approveNext;
@@ -63,13 +68,14 @@ public class UM_InAppPurchaseManager : SA_Singleton<UM_InAppPurchaseManager>
 	private void Finish(UM_InAppProduct product, bool paid)
 	{
 		if (paid && !product.IsConsumable) _owned.Add(product.id);
+		Debug.Log("UM: purchase " + product.id + (paid ? " paid" : " not paid"));
 		string transaction = paid ? "standin-" + ++_transactions : null;
 		OnPurchaseFlowFinishedAction(new UM_PurchaseResult
 		{
 			product = product,
 			isSuccess = paid,
 			IOS_PurchaseInfo = new IOSStoreKitResult { ProductIdentifier = product.IOSTemplate.id, TransactionIdentifier = transaction, Receipt = "" },
-			Google_PurchaseInfo = new GooglePurchaseTemplate { SKU = product.AndroidId, orderId = transaction, signature = "", originalJson = "{}" }
+			Google_PurchaseInfo = new GooglePurchaseTemplate { SKU = product.AndroidTemplate.SKU, orderId = transaction, signature = "", originalJson = "{}" }
 		});
 	}
 }

@@ -13,8 +13,12 @@ public class UM_NotificationController : SA_Singleton<UM_NotificationController>
 	public int ScheduleLocalNotification(string title, string message, int seconds)
 	{
 		_scheduled[++_lastId] = (title, message, seconds);
+		UnityEngine.Debug.Log("Notification " + _lastId + " in " + seconds + " s: " + title);
 		return _lastId;
 	}
 
-	public void CancelLocalNotification(int id) => _scheduled.Remove(id);
+	public void CancelLocalNotification(int id)
+	{
+		if (_scheduled.Remove(id)) UnityEngine.Debug.Log("Notification " + id + " cancelled");
+	}
 }

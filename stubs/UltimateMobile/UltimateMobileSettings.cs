@@ -8,6 +8,10 @@ public class UltimateMobileSettings : Object
 
 	public List<UM_InAppProduct> InAppProducts = new List<UM_InAppProduct>();
 
+	// A new world (Engine.Start) reads the settings asset again.
+	[RuntimeInitializeOnLoadMethod]
+	private static void Reset() => _instance = null;
+
 	/// <summary>The asset Resources/UltimateMobileSettings, or empty settings when there is none.</summary>
 	public static UltimateMobileSettings Instance
 	{

@@ -1,12 +1,12 @@
 // Stand-in for Unity: Application and RuntimePlatform (scenes, platform, URLs)
 namespace UnityEngine
 {
-	public enum RuntimePlatform { OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, Android = 11, LinuxPlayer = 13 }
+	public enum RuntimePlatform { WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, Android = 11 }
 
 	public static class Application
 	{
 		public static string loadedLevelName { get; internal set; } = "";
-		public static int loadedLevel { get; internal set; }
+		internal static int loadedLevel;
 		/// <summary>Set by the host (Engine.SetPlatform).</summary>
 		public static RuntimePlatform platform { get; internal set; } = RuntimePlatform.WindowsPlayer;
 

@@ -12,21 +12,20 @@ namespace UnityEngine
 		float[] _data;
 
 		public int frequency { get; private set; } = 44100;
-		public int channels { get; private set; } = 1;
-		public int samples { get; private set; }
+		internal int channels { get; private set; } = 1;
+		internal int samples { get; private set; }
 		/// <summary>Seconds. A clip loaded from JSON is given its length here.</summary>
-		public float length { get => frequency > 0 ? (float)samples / frequency : 0f; private set => samples = Mathf.RoundToInt(value * frequency); }
+		internal float length { get => frequency > 0 ? (float)samples / frequency : 0f; private set => samples = Mathf.RoundToInt(value * frequency); }
 
 		public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream) =>
 			new AudioClip { name = name, samples = lengthSamples, channels = channels, frequency = frequency };
 
 		/// <summary>Interleaved samples from offsetSamples on; past the end (or in a silent clip) zeros.</summary>
-		public bool GetData(float[] data, int offsetSamples)
+		internal void GetData(float[] data, int offsetSamples)
 		{
 			int start = offsetSamples * channels, total = samples * channels;
 			for (int i = 0; i < data.Length; i++)
 				data[i] = _data != null && start + i < total ? _data[start + i] : 0f;
-			return true;
 		}
 
 		public bool SetData(float[] data, int offsetSamples)
@@ -45,19 +44,13 @@ namespace UnityEngine
 		public float volume = 1f;
 		public float pitch = 1f;
 		public bool loop;
-		public bool mute;
 
 		/// <summary>Host-side, not Unity: every PlayOneShot this source has played, in order.</summary>
 		public List<(AudioClip clip, float volumeScale)> OneShots { get; } = new List<(AudioClip, float)>();
 
-		public bool isPlaying { get; private set; }
+		internal bool isPlaying { get; private set; }
 		float _time;
-		public float time
-		{
-			get => _time;
-			set => _time = clip == null ? 0f : Mathf.Clamp(value, 0f, clip.length);
-		}
-		public int timeSamples { get => clip == null ? 0 : (int)(_time * clip.frequency); set => time = clip == null ? 0f : (float)value / clip.frequency; }
+		public float time => _time;
 
 		/// <summary>Starts playing from the current time (from the start when it was already playing).</summary>
 		public void Play()
@@ -66,7 +59,7 @@ namespace UnityEngine
 			if (isPlaying) _time = 0f;
 			isPlaying = true;
 		}
-		public void Stop() { isPlaying = false; _time = 0f; }
+		void Stop() { isPlaying = false; _time = 0f; }
 		public void Pause() => isPlaying = false;
 		public void UnPause() { if (clip != null && isActiveAndEnabled) isPlaying = true; }
 
@@ -95,8 +88,8 @@ namespace UnityEngine
 			int n = samples.Length * 2;
 			if ((n & (n - 1)) != 0 || samples.Length < 64 || samples.Length > 8192) throw new ArgumentException("Length of samples buffer must be a power of two between 64 and 8192.");
 			Array.Clear(samples);
-			if (!isPlaying || clip == null || mute) return;
-			int ch = clip.channels, end = timeSamples;
+			if (!isPlaying || clip == null) return;
+			int ch = clip.channels, end = (int)(_time * clip.frequency);
 			var frame = new float[n * ch];
 			clip.GetData(frame, Math.Max(0, end - n));
 			var re = new double[n];

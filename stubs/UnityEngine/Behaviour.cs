@@ -18,17 +18,14 @@ namespace UnityEngine
 				Engine.EnabledChanged(this, was);
 			}
 		}
-		public bool isActiveAndEnabled => _enabled && go != null && go.activeInHierarchy;
+		internal bool isActiveAndEnabled => _enabled && go != null && go.activeInHierarchy;
 	}
 
 	public class MonoBehaviour : Behaviour
 	{
 		public Coroutine StartCoroutine(IEnumerator routine) => Engine.StartCoroutine(this, routine);
-		public void StopCoroutine(Coroutine routine) => Engine.StopCoroutine(routine);
 		public void StopAllCoroutines() => Engine.StopCoroutines(this);
 		public void Invoke(string methodName, float time) => Engine.AddInvoke(this, methodName, time, -1);
 		public void InvokeRepeating(string methodName, float time, float repeatRate) => Engine.AddInvoke(this, methodName, time, repeatRate);
-		public void CancelInvoke() => Engine.CancelInvoke(this, null);
-		public void CancelInvoke(string methodName) => Engine.CancelInvoke(this, methodName);
 	}
 }

@@ -1,19 +1,17 @@
-// Stand-in for Unity: Camera (view math for orthographic and perspective cameras; nothing is drawn) and TransparencySortMode
+// Stand-in for Unity: Camera (orthographic view math; nothing is drawn) and TransparencySortMode
 namespace UnityEngine
 {
-	public enum TransparencySortMode { Default, Perspective, Orthographic }
+	public enum TransparencySortMode { Default, Orthographic = 2 }
 
+	/// <summary>Orthographic, as every camera of this 2D game is.</summary>
 	public class Camera : Behaviour
 	{
-		/// <summary>True by default here (Unity's default is perspective): every camera of this 2D game is orthographic.</summary>
-		public bool orthographic = true;
+		const float NearClipPlane = 0.3f;
+
 		public float orthographicSize = 5f;
-		public float fieldOfView = 60f;
-		public float nearClipPlane = 0.3f;
-		public float farClipPlane = 1000f;
 		public Color backgroundColor = new Color(0.192f, 0.302f, 0.475f, 0f);
-		public override string Describe() => "background " + backgroundColor;
 		public TransparencySortMode transparencySortMode;
+		public override string Describe() => "background " + backgroundColor;
 
 		/// <summary>The enabled camera of an active scene object tagged "MainCamera", else the first enabled one.</summary>
 		public static Camera main
@@ -31,41 +29,14 @@ namespace UnityEngine
 			}
 		}
 
-		public float aspect => Screen.height > 0 ? (float)Screen.width / Screen.height : 1f;
-		public int pixelWidth => Screen.width;
-		public int pixelHeight => Screen.height;
+		public float aspect => (float)Screen.width / Screen.height;
 
-		// Half extents of the view at distance 1 (perspective) or in world units (orthographic).
-		Vector2 HalfView()
-		{
-			float h = orthographic ? orthographicSize : Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
-			return new Vector2(h * aspect, h);
-		}
-		// Screen pixels to -1..1 on both axes.
-		static Vector2 ToNdc(Vector3 p) => new Vector2(p.x / Screen.width * 2f - 1f, p.y / Screen.height * 2f - 1f);
-
-		/// <summary>A point at distance position.z in front of the camera.</summary>
-		public Vector3 ScreenToWorldPoint(Vector3 position)
-		{
-			Vector2 n = ToNdc(position), h = HalfView();
-			float k = orthographic ? 1f : position.z;
-			return transform.position + transform.rotation * new Vector3(n.x * h.x * k, n.y * h.y * k, position.z);
-		}
-
-		/// <summary>Screen pixels (x, y) and distance in front of the camera (z).</summary>
-		public Vector3 WorldToScreenPoint(Vector3 position)
-		{
-			Vector3 l = Quaternion.Inverse(transform.rotation) * (position - transform.position);
-			Vector2 h = HalfView();
-			float k = orthographic ? 1f : l.z;
-			return new Vector3((l.x / (h.x * k) + 1f) * 0.5f * Screen.width, (l.y / (h.y * k) + 1f) * 0.5f * Screen.height, l.z);
-		}
-
-		/// <summary>The ray from the near plane through a screen point.</summary>
+		/// <summary>The ray along the view direction through a screen point (in pixels), from the near plane.</summary>
 		public Ray ScreenPointToRay(Vector3 position)
 		{
-			Vector3 origin = ScreenToWorldPoint(new Vector3(position.x, position.y, nearClipPlane));
-			return new Ray(origin, orthographic ? transform.rotation * Vector3.forward : origin - transform.position);
+			float x = (position.x / Screen.width * 2f - 1f) * orthographicSize * aspect, y = (position.y / Screen.height * 2f - 1f) * orthographicSize;
+			Vector3 forward = transform.rotation * Vector3.forward;
+			return new Ray(transform.position + transform.rotation * new Vector3(x, y, NearClipPlane), forward);
 		}
 	}
 }

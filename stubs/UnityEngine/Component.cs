@@ -12,8 +12,6 @@ namespace UnityEngine
 		internal override void SetName(string value) => go.name = value;
 
 		public T GetComponent<T>() => go.GetComponent<T>();
-		public Component GetComponent(System.Type type) => go.GetComponent(type);
-		public T[] GetComponents<T>() => go.GetComponents<T>();
 		public T GetComponentInChildren<T>() => go.GetComponentInChildren<T>();
 		public T[] GetComponentsInChildren<T>(bool includeInactive = false) => go.GetComponentsInChildren<T>(includeInactive);
 		public void SendMessage(string methodName, object value = null) => go.SendMessage(methodName, value);

@@ -1,13 +1,11 @@
-// Stand-in for Unity: Coroutine, YieldInstruction, WaitForSeconds, CustomYieldInstruction
+// Stand-in for Unity: Coroutine, WaitForSeconds, CustomYieldInstruction
 using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	public class YieldInstruction { }
-
 	/// <summary>A routine running on a MonoBehaviour; yielding it waits for its end.</summary>
-	public sealed class Coroutine : YieldInstruction
+	public sealed class Coroutine
 	{
 		internal MonoBehaviour owner;
 		internal readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
@@ -18,7 +16,7 @@ namespace UnityEngine
 	}
 
 	/// <summary>Waits that many seconds of scaled time.</summary>
-	public sealed class WaitForSeconds : YieldInstruction
+	public sealed class WaitForSeconds
 	{
 		internal readonly float seconds;
 		public WaitForSeconds(float seconds) { this.seconds = seconds; }

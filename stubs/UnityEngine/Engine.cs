@@ -54,8 +54,11 @@ namespace UnityEngine
 			Input.Reset();
 			Application.loadedLevelName = "";
 			Application.loadedLevel = 0;
+			Cursor.SetCursor(null, default, CursorMode.Auto);
+			RenderTexture.active = null;
 			Resources.Clear();
 			PlayerPrefs.Load();
+			// Those of the stand-ins come first (Stubs is the first assembly): they drop the statics of the old world.
 			foreach (var m in InitMethods())
 				try { m.Invoke(null, null); }
 				catch (TargetInvocationException e) { Debug.LogError(e.InnerException); }
@@ -74,6 +77,8 @@ namespace UnityEngine
 		public static void SetPlatform(RuntimePlatform p) => Application.platform = p;
 		public static void ApplicationPause(bool paused) => SendToAll("OnApplicationPause", paused);
 		public static void ApplicationFocus(bool focused) => SendToAll("OnApplicationFocus", focused);
+		/// <summary>The player quitting: as Unity does, PlayerPrefs are written to disk.</summary>
+		public static void Quit() => PlayerPrefs.Save();
 
 		/// <summary>The active scene objects, one a line, indented by hierarchy, with what their components show.</summary>
 		public static string Describe()
@@ -398,7 +403,7 @@ namespace UnityEngine
 			if (c.destroyed || c is Transform) return;
 			if (IsRunning(c)) Call(c, "OnDisable", null, out _);
 			if (c.awoken && c.go.live) Call(c, "OnDestroy", null, out _);
-			if (c is MonoBehaviour mb) { StopCoroutines(mb); CancelInvoke(mb, null); }
+			if (c is MonoBehaviour mb) { StopCoroutines(mb); CancelInvokes(mb); }
 			c.destroyed = true;
 		}
 
@@ -526,7 +531,6 @@ namespace UnityEngine
 			co.wait = null;
 		}
 
-		internal static void StopCoroutine(Coroutine co) { if (co != null) Finish(co); }
 		internal static void StopCoroutines(MonoBehaviour owner)
 		{
 			foreach (var co in coroutines) if (ReferenceEquals(co.owner, owner)) Finish(co);
@@ -537,9 +541,9 @@ namespace UnityEngine
 		internal static void AddInvoke(MonoBehaviour owner, string name, float time, float repeat) =>
 			invokes.Add(new Invocation { owner = owner, name = name, at = Time.now + time, repeat = repeat });
 
-		internal static void CancelInvoke(MonoBehaviour owner, string name)
+		static void CancelInvokes(MonoBehaviour owner)
 		{
-			foreach (var i in invokes) if (ReferenceEquals(i.owner, owner) && (name == null || i.name == name)) i.dead = true;
+			foreach (var i in invokes) if (ReferenceEquals(i.owner, owner)) i.dead = true;
 		}
 
 		static void RunInvokes()

@@ -10,7 +10,6 @@ namespace UnityEngine
 		internal bool live, keep;
 		bool _active = true;
 
-		public GameObject() : this("New Game Object") { }
 		public GameObject(string name) : this(name, true) { }
 		internal GameObject(string name, bool live)
 		{
@@ -20,13 +19,13 @@ namespace UnityEngine
 			if (live) Engine.objects.Add(this);
 		}
 
-		public string tag = "Untagged";
+		internal string tag = "Untagged";
 		public int layer;
 
 		public Transform transform => (Transform)components[0];
 		public GameObject gameObject => this;
 		public bool activeSelf => _active;
-		public bool activeInHierarchy => _active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
+		internal bool activeInHierarchy => _active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
 		public void SetActive(bool value)
 		{
@@ -37,7 +36,7 @@ namespace UnityEngine
 		}
 
 		public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
-		public Component AddComponent(Type type)
+		internal Component AddComponent(Type type)
 		{
 			foreach (RequireComponent r in type.GetCustomAttributes(typeof(RequireComponent), true))
 				if (r.m_Type0 != null && GetComponent(r.m_Type0) == null) AddComponent(r.m_Type0);
@@ -54,12 +53,12 @@ namespace UnityEngine
 			foreach (var c in components) if (c is T t && !c.destroyed) return t;
 			return default;
 		}
-		public Component GetComponent(Type type)
+		internal Component GetComponent(Type type)
 		{
 			foreach (var c in components) if (type.IsInstanceOfType(c) && !c.destroyed) return c;
 			return null;
 		}
-		public T[] GetComponents<T>()
+		internal T[] GetComponents<T>()
 		{
 			var list = new List<T>();
 			foreach (var c in components) if (c is T t && !c.destroyed) list.Add(t);

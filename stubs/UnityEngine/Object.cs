@@ -8,7 +8,7 @@ namespace UnityEngine
 		string _name;
 		internal bool destroyed;
 
-		public string name { get => GetName(); set => SetName(value); }
+		public string name { get => GetName(); internal set => SetName(value); }
 		internal virtual string GetName() => _name;
 		internal virtual void SetName(string value) => _name = value;
 
@@ -18,7 +18,6 @@ namespace UnityEngine
 			return an || bn ? an && bn : ReferenceEquals(a, b);
 		}
 		public static bool operator !=(Object a, Object b) => !(a == b);
-		public static implicit operator bool(Object o) => o != null;
 		public override bool Equals(object o) => o is Object x ? this == x : o is null && destroyed;
 		public override int GetHashCode() => base.GetHashCode();
 		public override string ToString() => name + " (" + GetType().Name + ")";

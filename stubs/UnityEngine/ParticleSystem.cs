@@ -8,7 +8,6 @@ namespace UnityEngine
 		public struct Particle
 		{
 			public Vector3 position { get; set; }
-			public Vector3 velocity { get; set; }
 			public float size { get; set; }
 			public Color color { get; set; }
 			public float rotation { get; set; }
@@ -18,7 +17,6 @@ namespace UnityEngine
 		}
 
 		public float startSize = 1f;
-		public float startLifetime = 5f;
 		public float startSpeed = 5f;
 		public Color startColor = Color.white;
 		public bool enableEmission = true;
@@ -27,25 +25,21 @@ namespace UnityEngine
 		bool _paused;
 
 		public bool isPlaying { get; private set; }
-		public float time { get; set; }
+		public float time { get; private set; }
 		public int particleCount => _particles.Count;
-		public override string Describe() => "particles " + _particles.Count + " time " + time.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+		/// <summary>The count and time, and the start speed and colour where they differ from the defaults.</summary>
+		public override string Describe()
+		{
+			var inv = System.Globalization.CultureInfo.InvariantCulture;
+			return "particles " + _particles.Count + " time " + time.ToString("0.00", inv)
+				+ (startSpeed != 5f ? " speed " + startSpeed.ToString("0.##", inv) : "") + (!startColor.Equals(Color.white) ? " color " + startColor : "");
+		}
 
 		public void Play(bool withChildren = true) { isPlaying = true; _paused = false; ForChildren(withChildren, p => p.Play(false)); }
 		public void Stop(bool withChildren = true) { isPlaying = false; _paused = false; time = 0f; ForChildren(withChildren, p => p.Stop(false)); }
-		public void Pause(bool withChildren = true) { _paused = true; ForChildren(withChildren, p => p.Pause(false)); }
 		public void Clear(bool withChildren = true) { _particles.Clear(); ForChildren(withChildren, p => p.Clear(false)); }
 
 		public void Emit(Particle particle) => _particles.Add(particle);
-		public void Emit(int count)
-		{
-			for (int i = 0; i < count; i++)
-				_particles.Add(new Particle
-				{
-					position = transform.position, velocity = transform.rotation * Vector3.forward * startSpeed,
-					size = startSize, color = startColor, startLifetime = startLifetime, lifetime = startLifetime,
-				});
-		}
 
 		/// <summary>Advances the particles by t seconds (after clearing them when restart), then pauses, as in Unity.</summary>
 		public void Simulate(float t, bool withChildren = true, bool restart = true)
@@ -68,7 +62,6 @@ namespace UnityEngine
 			{
 				Particle p = _particles[i];
 				p.lifetime -= dt;
-				p.position += p.velocity * dt;
 				if (p.lifetime <= 0f) _particles.RemoveAt(i);
 				else _particles[i] = p;
 			}

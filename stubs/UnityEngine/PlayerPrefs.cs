@@ -25,8 +25,6 @@ namespace UnityEngine
 		public static void SetInt(string key, int value) => values[key] = value;
 		public static void SetFloat(string key, float value) => values[key] = value;
 		public static void SetString(string key, string value) => values[key] = value ?? "";
-		public static bool HasKey(string key) => values.ContainsKey(key);
-		public static void DeleteKey(string key) => values.Remove(key);
 
 		/// <summary>Writes every key to the file: {"int":{..},"float":{..},"string":{..}}.</summary>
 		public static void Save()

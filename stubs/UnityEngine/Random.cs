@@ -8,7 +8,7 @@ namespace UnityEngine
 		public static void InitState(int seed) => _rng = new System.Random(seed);
 
 		/// <summary>A float in [0, 1], both ends included.</summary>
-		public static float value => _rng.Next(0, (1 << 24) + 1) / (float)(1 << 24);
+		static float value => _rng.Next(0, (1 << 24) + 1) / (float)(1 << 24);
 
 		/// <summary>A float in [min, max], both ends included.</summary>
 		public static float Range(float min, float max) => min + (max - min) * value;

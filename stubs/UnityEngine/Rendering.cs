@@ -3,18 +3,15 @@ namespace UnityEngine
 {
 	public class Material : Object
 	{
-		public Texture mainTexture { get; set; }
-		public Color color { get; set; } = Color.white;
+		public Texture mainTexture { internal get; set; }
 	}
 
 	public class Renderer : Component
 	{
-		public bool enabled = true;
-		public int sortingOrder;
 		[SerializeField] Material _material;
 
 		/// <summary>This renderer's own material (made on first use, as Unity instantiates it).</summary>
-		public Material material { get => _material ??= new Material { name = name + " (Instance)" }; set => _material = value; }
+		public Material material => _material ??= new Material { name = name + " (Instance)" };
 	}
 
 	public class MeshRenderer : Renderer { }
@@ -33,7 +30,7 @@ namespace UnityEngine
 
 	public static class Gizmos
 	{
-		public static Color color { get; set; } = Color.white;
+		public static Color color { set { } }
 		public static void DrawLine(Vector3 from, Vector3 to) { }
 	}
 }

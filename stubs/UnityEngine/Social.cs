@@ -6,8 +6,6 @@ namespace UnityEngine.SocialPlatforms
 {
 	public interface ILocalUser
 	{
-		string userName { get; }
-		bool authenticated { get; }
 		void Authenticate(Action<bool> callback);
 	}
 }
@@ -18,8 +16,6 @@ namespace UnityEngine
 	{
 		sealed class NoPlatformUser : ILocalUser
 		{
-			public string userName => "";
-			public bool authenticated => false;
 			public void Authenticate(Action<bool> callback) => callback?.Invoke(false);
 		}
 

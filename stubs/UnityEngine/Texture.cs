@@ -3,8 +3,8 @@ using System;
 
 namespace UnityEngine
 {
-	public enum TextureFormat { Alpha8 = 1, RGB24 = 3, RGBA32 = 4, ARGB32 = 5 }
-	public enum RenderTextureFormat { ARGB32 = 0, Depth = 1, ARGBHalf = 2, Default = 7 }
+	public enum TextureFormat { RGB24 = 3, RGBA32 = 4 }
+	public enum RenderTextureFormat { ARGB32 = 0 }
 
 	public class Texture : Object
 	{
@@ -20,7 +20,7 @@ namespace UnityEngine
 
 	public class Texture2D : Texture
 	{
-		public TextureFormat format { get; private set; } = TextureFormat.RGBA32;
+		readonly TextureFormat format = TextureFormat.RGBA32;
 
 		Texture2D() { }
 		public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true) { }
@@ -37,7 +37,7 @@ namespace UnityEngine
 		}
 		internal override Color[] Pixels => Store();
 		static Color[] Blank(int w, int h) { var p = new Color[w * h]; Array.Fill(p, Color.white); return p; }
-		Color Fit(Color c) => format == TextureFormat.RGB24 ? new Color(c.r, c.g, c.b, 1f) : format == TextureFormat.Alpha8 ? new Color(1, 1, 1, c.a) : c;
+		Color Fit(Color c) => format == TextureFormat.RGB24 ? new Color(c.r, c.g, c.b, 1f) : c;
 
 		public Color GetPixel(int x, int y) => Read(x, y);
 		public void SetPixel(int x, int y, Color color) { if (x >= 0 && y >= 0 && x < width && y < height) Store()[y * width + x] = Fit(color); }
@@ -51,7 +51,6 @@ namespace UnityEngine
 		/// <summary>New size; the contents become opaque white (undefined in Unity).</summary>
 		public bool Resize(int width, int height) { this.width = width; this.height = height; pixels = Blank(width, height); return true; }
 		public void Apply() { }
-		public void Apply(bool updateMipmaps) { }
 
 		/// <summary>Copies the source rectangle of RenderTexture.active (white where it holds nothing) to (destX, destY).</summary>
 		public void ReadPixels(Rect source, int destX, int destY)
@@ -72,13 +71,10 @@ namespace UnityEngine
 	public class RenderTexture : Texture
 	{
 		public static RenderTexture active { get; set; }
-		public int depth { get; private set; }
-		public RenderTextureFormat format { get; private set; }
-
 		RenderTexture() { }
 		public RenderTexture(int width, int height, int depth, RenderTextureFormat format)
 		{
-			this.width = width; this.height = height; this.depth = depth; this.format = format;
+			this.width = width; this.height = height;
 		}
 	}
 

@@ -6,13 +6,11 @@ namespace UnityEngine
 		internal static double now, unscaled, fixedNow;
 		static float _timeScale = 1f;
 
-		public static float time => (float)now;
 		public static float deltaTime { get; private set; }
 		public static float unscaledTime => (float)unscaled;
 		public static float unscaledDeltaTime { get; private set; }
 		public static float realtimeSinceStartup => (float)unscaled;
-		public static float fixedDeltaTime => 1f / 60f;
-		public static int frameCount { get; private set; }
+		internal static int frameCount { get; private set; }
 		public static float timeScale { get => _timeScale; set => _timeScale = value < 0 ? 0 : value; }
 
 		internal static void Advance(float step)

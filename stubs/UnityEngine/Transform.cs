@@ -17,7 +17,7 @@ namespace UnityEngine
 		public Vector3 localPosition { get => _localPosition; set => _localPosition = value; }
 		public Quaternion localRotation { get => _localRotation; set => _localRotation = value; }
 		public Vector3 localScale { get => _localScale; set => _localScale = value; }
-		public Vector3 localEulerAngles { get => _localRotation.eulerAngles; set => _localRotation = Quaternion.Euler(value); }
+		internal Vector3 localEulerAngles => _localRotation.eulerAngles;
 
 		public Vector3 position
 		{
@@ -29,11 +29,11 @@ namespace UnityEngine
 			get => _parent == null ? _localRotation : _parent.rotation * _localRotation;
 			set => _localRotation = _parent == null ? value : Quaternion.Inverse(_parent.rotation) * value;
 		}
-		public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
-		public Vector3 lossyScale => _parent == null ? _localScale : Vector3.Scale(_parent.lossyScale, _localScale);
+		public Vector3 eulerAngles => rotation.eulerAngles;
+		internal Vector3 lossyScale => _parent == null ? _localScale : Vector3.Scale(_parent.lossyScale, _localScale);
 
-		public Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(lossyScale, p);
-		public Vector3 InverseTransformPoint(Vector3 p)
+		internal Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(lossyScale, p);
+		internal Vector3 InverseTransformPoint(Vector3 p)
 		{
 			Vector3 s = lossyScale, v = Quaternion.Inverse(rotation) * (p - position);
 			return new Vector3(s.x == 0 ? 0 : v.x / s.x, s.y == 0 ? 0 : v.y / s.y, s.z == 0 ? 0 : v.z / s.z);
@@ -44,11 +44,9 @@ namespace UnityEngine
 		public void Translate(float x, float y, float z) => Translate(new Vector3(x, y, z));
 		/// <summary>Rotates about this transform's own axes by Euler angles in degrees.</summary>
 		public void Rotate(Vector3 eulers) => _localRotation = _localRotation * Quaternion.Euler(eulers);
-		public void Rotate(float x, float y, float z) => Rotate(new Vector3(x, y, z));
 
-		public Transform parent { get => _parent; set => SetParent(value); }
-		public Transform root => _parent == null ? this : _parent.root;
-		public int childCount => children.Count;
+		public Transform parent => _parent;
+		internal Transform root => _parent == null ? this : _parent.root;
 		public Transform GetChild(int index) => children[index];
 
 		public void SetParent(Transform parent, bool worldPositionStays = true)
@@ -71,7 +69,7 @@ namespace UnityEngine
 		}
 
 		/// <summary>A child by name; "a/b" goes down a path.</summary>
-		public Transform Find(string name)
+		internal Transform Find(string name)
 		{
 			Transform t = this;
 			foreach (var part in name.Split('/'))
