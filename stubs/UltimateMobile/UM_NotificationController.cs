@@ -1,4 +1,4 @@
-// Stand-in for Ultimate Mobile (Stan's Assets): UM_NotificationController, local notifications kept in a list (nothing is shown).
+// Stand-in for Ultimate Mobile (Stan's Assets): UM_NotificationController, local notifications kept in a list and logged (nothing is shown).
 using System.Collections.Generic;
 
 public class UM_NotificationController : SA_Singleton<UM_NotificationController>
