@@ -21,28 +21,16 @@ public static class CreateBulletCartesian
 	/// One volley at time t (0 to 1) of an emitter of the given length.
 	/// </summary>
 	internal static List<object> Spawn(Blackboard blackboard, InputFunc source, InputFunc count, InputFunc position, InputFunc type, InputFunc positionSpace, InputFunc velocitySpace, InputFunc accelerationSpace, InputFunc velocity, InputFunc acceleration, InputFunc color, InputFunc size, InputFunc follow, float t, float l, string name) {
-		var bullets = new List<object>();
-		List<object> casters = LevelScript.Casters(blackboard, source, t, l);
-		for (int k = 0; k < casters.Count; ++k) {
-			object caster = casters[k];
-			float castc = casters.Count;
-			float casti = k;
-			int c = LevelScript.Count(blackboard.GetValue(count, 0f, 0f, t, l, castc, casti));
-			Vector2 origin = LevelScript.CasterPosition(caster);
-			for (int i = 0; i < c; ++i) {
-				float index = i;
-				System.Func<InputFunc, object> value = input => blackboard.GetValue(input, c, index, t, l, castc, casti);
-				Vector2 start = origin + LevelScript.Rotate(Vector(value(position)), LevelScript.SpaceAngle(value(positionSpace), caster, origin));
-				ParticleBullet bullet = LevelScript.SpawnBullet(name, value(type), value(color), value(size), start, caster, value(follow));
-				bullet.Velocity = LevelScript.Rotate(Vector(value(velocity)), LevelScript.SpaceAngle(value(velocitySpace), caster, start));
-				bullet.VelocityAcceleration = LevelScript.Rotate(Vector(value(acceleration)), LevelScript.SpaceAngle(value(accelerationSpace), caster, start));
-				if (bullet.Velocity.sqrMagnitude > 0f) {
-					bullet.Angle = LevelScript.Angle(bullet.Velocity);
-				}
-				bullets.Add(bullet);
+		return LevelScript.Volley(blackboard, source, count, t, l, (caster, origin, value) => {
+			Vector2 start = origin + LevelScript.Rotate(Vector(value(position)), LevelScript.SpaceAngle(value(positionSpace), caster, origin));
+			ParticleBullet bullet = LevelScript.SpawnBullet(name, value(type), value(color), value(size), start, caster, value(follow));
+			bullet.Velocity = LevelScript.Rotate(Vector(value(velocity)), LevelScript.SpaceAngle(value(velocitySpace), caster, start));
+			bullet.VelocityAcceleration = LevelScript.Rotate(Vector(value(acceleration)), LevelScript.SpaceAngle(value(accelerationSpace), caster, start));
+			if (bullet.Velocity.sqrMagnitude > 0f) {
+				bullet.Angle = LevelScript.Angle(bullet.Velocity);
 			}
-		}
-		return bullets;
+			return bullet;
+		});
 	}
 
 	static Vector2 Vector(object value) {

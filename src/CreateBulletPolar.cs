@@ -21,28 +21,16 @@ public static class CreateBulletPolar
 	/// One volley at time t (0 to 1) of an emitter of the given length.
 	/// </summary>
 	internal static List<object> Spawn(Blackboard blackboard, InputFunc source, InputFunc count, InputFunc angle, InputFunc distance, InputFunc type, InputFunc positionSpace, InputFunc headingSpace, InputFunc heading, InputFunc speed, InputFunc acceleration, InputFunc targetSpeed, InputFunc color, InputFunc size, InputFunc follow, float t, float l, string name) {
-		var bullets = new List<object>();
-		List<object> casters = LevelScript.Casters(blackboard, source, t, l);
-		for (int k = 0; k < casters.Count; ++k) {
-			object caster = casters[k];
-			float castc = casters.Count;
-			float casti = k;
-			int c = LevelScript.Count(blackboard.GetValue(count, 0f, 0f, t, l, castc, casti));
-			Vector2 origin = LevelScript.CasterPosition(caster);
-			for (int i = 0; i < c; ++i) {
-				float index = i;
-				System.Func<InputFunc, object> value = input => blackboard.GetValue(input, c, index, t, l, castc, casti);
-				float direction = LevelScript.Number(value(angle), 0f) + LevelScript.SpaceAngle(value(positionSpace), caster, origin);
-				Vector2 position = origin + LevelScript.Direction(direction) * LevelScript.Number(value(distance), 0f);
-				ParticleBullet bullet = LevelScript.SpawnBullet(name, value(type), value(color), value(size), position, caster, value(follow));
-				bullet.Angle = LevelScript.Number(value(heading), 0f) + LevelScript.SpaceAngle(value(headingSpace), caster, position);
-				bullet.Speed = LevelScript.Number(value(speed), 0f);
-				bullet.Acceleration = LevelScript.Number(value(acceleration), 0f);
-				object target = value(targetSpeed);
-				bullet.TargetSpeed = target != null ? LevelScript.Number(target, 0f) : (float?)null;
-				bullets.Add(bullet);
-			}
-		}
-		return bullets;
+		return LevelScript.Volley(blackboard, source, count, t, l, (caster, origin, value) => {
+			float direction = LevelScript.Number(value(angle), 0f) + LevelScript.SpaceAngle(value(positionSpace), caster, origin);
+			Vector2 position = origin + LevelScript.Direction(direction) * LevelScript.Number(value(distance), 0f);
+			ParticleBullet bullet = LevelScript.SpawnBullet(name, value(type), value(color), value(size), position, caster, value(follow));
+			bullet.Angle = LevelScript.Number(value(heading), 0f) + LevelScript.SpaceAngle(value(headingSpace), caster, position);
+			bullet.Speed = LevelScript.Number(value(speed), 0f);
+			bullet.Acceleration = LevelScript.Number(value(acceleration), 0f);
+			object target = value(targetSpeed);
+			bullet.TargetSpeed = target != null ? LevelScript.Number(target, 0f) : (float?)null;
+			return bullet;
+		});
 	}
 }

@@ -255,6 +255,27 @@ public class LevelScript
 	}
 
 	/// <summary>
+	/// One volley at time t (0 to 1) of an emitter of length l: count bullets from each caster, each
+	/// made by spawn from its caster, the caster's position and the value of an input for that bullet.
+	/// </summary>
+	internal static List<object> Volley(Blackboard blackboard, InputFunc source, InputFunc count, float t, float l, System.Func<object, Vector2, System.Func<InputFunc, object>, ParticleBullet> spawn) {
+		var bullets = new List<object>();
+		List<object> casters = Casters(blackboard, source, t, l);
+		for (int k = 0; k < casters.Count; ++k) {
+			object caster = casters[k];
+			float castc = casters.Count;
+			float casti = k;
+			int c = Count(blackboard.GetValue(count, 0f, 0f, t, l, castc, casti));
+			Vector2 origin = CasterPosition(caster);
+			for (int i = 0; i < c; ++i) {
+				float index = i;
+				bullets.Add(spawn(caster, origin, input => blackboard.GetValue(input, c, index, t, l, castc, casti)));
+			}
+		}
+		return bullets;
+	}
+
+	/// <summary>
 	/// A new bullet at a world position. With follow true and an enemy as its caster it keeps its
 	/// place relative to the enemy.
 	/// </summary>
