@@ -28,6 +28,31 @@ namespace LevelParserV3
 		}
 
 		/// <summary>
+		/// Takes a hit of the ship's shots by its health type and gives back the damage it took: a
+		/// Normal enemy loses health and is removed at 0, an Invulnerable one takes none, and the
+		/// boss and its parts (Boss, OnBackground) pass it to the boss health bar while it is shown.
+		/// </summary>
+		public float Hit(float damage) {
+			switch (HealthType) {
+				case HealthType.Normal:
+					damage = Mathf.Min(damage, Health);
+					Health -= damage;
+					if (Health <= 0f) {
+						Destroy(gameObject);
+					}
+					return damage;
+				case HealthType.Invulnerable:
+					return 0f;
+				default:
+					if (!BossHealthBar.Main.Visible) {
+						return 0f;
+					}
+					BossHealthBar.Main.Hit(damage);
+					return damage;
+			}
+		}
+
+		/// <summary>
 		/// Fades the sprite out, then destroys the enemy.
 		/// </summary>
 		public void Fade() {

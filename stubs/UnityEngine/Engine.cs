@@ -342,15 +342,15 @@ namespace UnityEngine
 			if (go != null) go.transform.root.gameObject.keep = true;
 		}
 
-		internal static Object FindObjectOfType(Type type)
+		/// <summary>The active objects, or components of active objects, of that type, in scene order.</summary>
+		internal static IEnumerable<Object> FindObjectsOfType(Type type)
 		{
-			foreach (var g in objects)
+			foreach (var g in objects.ToArray())
 				if (!g.destroyed && g.activeInHierarchy)
 				{
-					if (type.IsInstanceOfType(g)) return g;
-					foreach (var c in g.components) if (!c.destroyed && type.IsInstanceOfType(c)) return c;
+					if (type.IsInstanceOfType(g)) yield return g;
+					foreach (var c in g.components.ToArray()) if (!c.destroyed && type.IsInstanceOfType(c)) yield return c;
 				}
-			return null;
 		}
 
 		// ---- destroy ----

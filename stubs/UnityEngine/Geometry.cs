@@ -41,7 +41,8 @@ namespace UnityEngine
 
 	public struct Ray
 	{
-		internal readonly Vector3 origin, direction;
+		public readonly Vector3 origin;
+		internal readonly Vector3 direction;
 		internal Ray(Vector3 origin, Vector3 direction) { this.origin = origin; this.direction = direction.normalized; }
 	}
 }

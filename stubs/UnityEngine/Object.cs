@@ -1,5 +1,6 @@
 // Stand-in for Unity: Object (base of assets and components; Instantiate, Destroy, the "destroyed equals null" rule)
 using System;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -27,6 +28,7 @@ namespace UnityEngine
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) => Engine.Clone(original, position, rotation);
 		public static void Destroy(Object obj) => Engine.QueueDestroy(obj);
 		public static void DontDestroyOnLoad(Object target) => Engine.Keep(target);
-		public static T FindObjectOfType<T>() where T : Object => (T)Engine.FindObjectOfType(typeof(T));
+		public static T FindObjectOfType<T>() where T : Object => (T)Engine.FindObjectsOfType(typeof(T)).FirstOrDefault();
+		public static T[] FindObjectsOfType<T>() where T : Object => Engine.FindObjectsOfType(typeof(T)).Cast<T>().ToArray();
 	}
 }
