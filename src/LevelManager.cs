@@ -40,17 +40,29 @@ public class LevelManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Ends the current level as won: the score goes to the difficulty's leaderboard, its achievement
-	/// unlocks, and the share screen shows; only the first call for a level counts.
+	/// Ends the current level as won: play stops, the score goes to the difficulty's leaderboard, its
+	/// achievement and those the run earned unlock, and the share screen shows; only the first call
+	/// for a level counts.
 	/// </summary>
 	public void Win() {
 		if (_won) {
 			return;
 		}
 		_won = true;
+		LevelPlayer.Main.Stop();
 		Debug.Log("Level won: " + CurrentLevelName + ", score " + Mathf.RoundToInt(Game.ScoreManager.Score));
 		Leaderboard.SubmitScoreForDifficulty(Game.Difficulty, Mathf.RoundToInt(Game.ScoreManager.Score));
 		Achievement.UnlockDifficulty(Game.Difficulty);
+		if (Game.Player.Health.Hits == 0) {
+			Achievement.dont_get_hit.Unlock();
+		}
+		if (!Game.Player.Ship.BombUsed) {
+			Achievement.dont_use_bombs.Unlock();
+		}
+		// The bar is down to 0 only when a boss fell.
+		if (BossHealthBar.Main.Current == 0f && !LevelPlayer.Main.MusicLooped) {
+			Achievement.win_boss_before_loop.Unlock();
+		}
 		ShareMenu.Show(true, OnWinClosed);
 	}
 

@@ -6,6 +6,11 @@ using UnityEngine;
 /// </summary>
 public class PlayerHealth : MonoBehaviour
 {
+	/// <summary>
+	/// Hits taken in this level.
+	/// </summary>
+	public int Hits { get; private set; }
+
 	void Awake()
 	{
 		// PlayerManager never assigns Health, so it registers itself.
@@ -23,6 +28,7 @@ public class PlayerHealth : MonoBehaviour
 		}
 		if (Game.ParticleBullets.TestHit(bullet, position)) {
 			bullet.Kill();
+			Hits++;
 			Singleton<HealthManager>.Instance.CurrentShipHealth.Hit();
 		}
 	}

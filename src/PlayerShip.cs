@@ -5,7 +5,7 @@ using LevelParserV3;
 /// The ship the player flies, spawned by PlayerManager from the prefab its ShopShip names. While the
 /// level runs it is steered by the mouse (PlatformManager.UseMouse) or by the drag of a held finger,
 /// inside the camera's view, and its shots hit every enemy in the lane above it, up to the top of
-/// the view.
+/// the view. It has a bomb for each bar of the bomb gauge its bombs level shows.
 /// </summary>
 public class PlayerShip : MonoBehaviour
 {
@@ -26,6 +26,26 @@ public class PlayerShip : MonoBehaviour
 
 	public ActiveSkill ActiveSkill {
 		get { return _activeSkill; }
+	}
+
+	public int Bombs { get; private set; }
+	public bool BombUsed { get; private set; }
+
+	void Start()
+	{
+		Bombs = Game.Upgrade.CurrentShip.BombsLevel + 1;
+	}
+
+	/// <summary>
+	/// Sets off the Bomb prefab at the ship while a bomb is left.
+	/// </summary>
+	public void UseBomb()
+	{
+		if (Bombs > 0) {
+			Bombs--;
+			BombUsed = true;
+			Instantiate(Resources.Load<Bomb>("Bomb"), transform.position, Quaternion.identity);
+		}
 	}
 
 	void Update()

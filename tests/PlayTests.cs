@@ -21,6 +21,13 @@ public class PlayTests : EngineTest
 		Engine.RunFrames(1);
 	}
 
+	// The level's music cut to the given length.
+	static void ShortMusic(string clipName, float seconds)
+	{
+		int index = Game.MusicList.Music.FindIndex(clip => clip.name == clipName);
+		Game.MusicList.Music[index] = AudioClip.Create(clipName, (int)(seconds * 44100), 1, 44100, false);
+	}
+
 	static InputFunc V(object value) => (c, i, t, l, castc, casti) => value;
 
 	static Enemy NewEnemy(HealthType type, float x, float y, float health = 100f)
@@ -85,5 +92,71 @@ public class PlayTests : EngineTest
 		Assert.Equal(90000f, BossHealthBar.Main.Current, 0);
 		Assert.Equal(20200f, Game.ScoreManager.Score, 0);
 		Assert.Equal(1f, invulnerable.Health);
+	}
+
+	[Fact]
+	public void TheMusicsEndWinsALevelWithoutABossAndPlaysABossLevelAgain()
+	{
+		Engine.Start("MainMenu");
+		ShortMusic("Infiltration.lvl", 1f);
+		Game.Level.Play("Level_Infiltration");
+		Engine.RunSeconds(1.2f);
+		Assert.False(LevelPlayer.Main.LevelLaunched);
+		Assert.NotNull(Object.FindObjectOfType<ShareMenu>());
+
+		Engine.Start("MainMenu");
+		ShortMusic("Dash.lvl", 0.5f);
+		Game.Level.Play("Level_Dash");
+		Engine.RunSeconds(0.7f);
+		Assert.True(LevelPlayer.Main.LevelLaunched);
+		Assert.True(LevelPlayer.Main.MusicLooped);
+		Assert.InRange(Game.Music.Time, 0.1f, 0.3f);
+		Assert.Null(Object.FindObjectOfType<ShareMenu>());
+	}
+
+	[Fact]
+	public void TheBombGaugeSetsOffOneBombAPressWhileOneIsLeft()
+	{
+		Engine.Start("MainMenu");
+		Game.Upgrade.CurrentShip.BombsLevel = 1;
+		Game.Level.Play("Level_MomentOfTruth");
+		Engine.RunFrames(1);
+		GameObject gauge = GameObject.Find("BombBar2");
+		ParticleBullet bullet = Game.ParticleBullets.SpawnUnusedParticle("test");
+		bullet.Position = new Vector2(200f, 100f);
+		gauge.SendMessage("OnBombClick");
+		Engine.RunFrames(1);
+		Assert.True(bullet.IsDead);
+		Assert.False(GameObject.Find("GameHUD/BombBar2/Bomb2") != null);
+		Assert.True(GameObject.Find("GameHUD/BombBar2/Bomb1") != null);
+
+		gauge.SendMessage("OnBombClick");
+		gauge.SendMessage("OnBombClick");
+		Engine.RunFrames(1);
+		Assert.Equal(2, Object.FindObjectsOfType<Bomb>().Length);
+		Assert.True(GameObject.Find("GameHUD/BombBar2/Bomb1") == null);
+	}
+
+	[Fact]
+	public void PlayAchievementsUnlockOnlyUnderTheirRules()
+	{
+		Play("Level_Dash");
+		ShortMusic("Dash.lvl", 0.3f);
+		Game.Music.Play("Dash.lvl");
+		ParticleBullet bullet = Game.ParticleBullets.SpawnUnusedParticle("test");
+		bullet.Position = Game.Player.Ship.transform.position;
+		Engine.RunFrames(1);
+		GameObject.Find("BombBar1").SendMessage("OnBombClick");
+		Engine.RunSeconds(0.5f);
+		BossHealthBar.Main.Hit(1e6f);
+		Assert.False(Achievement.dont_get_hit.IsUnlocked());
+		Assert.False(Achievement.dont_use_bombs.IsUnlocked());
+		Assert.False(Achievement.win_boss_before_loop.IsUnlocked());
+
+		Play("Level_Dash");
+		BossHealthBar.Main.Hit(1e6f);
+		Assert.True(Achievement.dont_get_hit.IsUnlocked());
+		Assert.True(Achievement.dont_use_bombs.IsUnlocked());
+		Assert.True(Achievement.win_boss_before_loop.IsUnlocked());
 	}
 }

@@ -48,7 +48,7 @@ namespace UnityEngine
 		/// <summary>Host-side, not Unity: every PlayOneShot this source has played, in order.</summary>
 		public List<(AudioClip clip, float volumeScale)> OneShots { get; } = new List<(AudioClip, float)>();
 
-		internal bool isPlaying { get; private set; }
+		public bool isPlaying { get; private set; }
 		float _time;
 		public float time => _time;
 
