@@ -67,12 +67,15 @@ public class LevelManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// After the share screen: a demo ends on its demo-complete screen; otherwise pending ship
-	/// unlocks come before the main menu.
+	/// After the share screen: a demo ends on its demo-complete screen and the last level on the
+	/// ending; otherwise pending ship unlocks come before the main menu.
 	/// </summary>
 	private void OnWinClosed() {
 		if (PlatformManager.DemoBuild) {
 			LevelDemoComplete.Show();
+		}
+		else if (CurrentLevel == _levels.Length - 1) {
+			LevelLoader.LoadLevel("TheEnd");
 		}
 		else {
 			LevelLoader.LoadLevel(UnlockAnimation.UnlockList.Count > 0 ? "UnlockShip" : "MainMenu");

@@ -9,6 +9,7 @@ public class PlayTests : EngineTest
 	public PlayTests()
 	{
 		Engine.RegisterScene("MainMenu", "MainCamera:Camera");
+		Engine.RegisterScene("TheEnd", "MainCamera:Camera");
 		Engine.RegisterScene("Game", "MainCamera:Camera", "LevelPlayer", "Boss:LevelParserV3.Enemy", "GameHUD:GameMenu", "BossHealthBar", "ThumbnailPool");
 	}
 
@@ -158,5 +159,18 @@ public class PlayTests : EngineTest
 		Assert.True(Achievement.dont_get_hit.IsUnlocked());
 		Assert.True(Achievement.dont_use_bombs.IsUnlocked());
 		Assert.True(Achievement.win_boss_before_loop.IsUnlocked());
+	}
+
+	[Fact]
+	public void TheLastLevelWonGoesOnToTheEnding()
+	{
+		foreach (var (level, next) in new[] { ("Level_BossEwj", "TheEnd"), ("Level_Dash", "MainMenu") }) {
+			Play(level);
+			BossHealthBar.Main.Hit(1e6f);
+			Engine.RunFrames(1);
+			Object.FindObjectOfType<ShareMenu>().SendMessage("OnSkipClick");
+			Engine.RunFrames(1);
+			Assert.Equal(next, Application.loadedLevelName);
+		}
 	}
 }
