@@ -1,5 +1,7 @@
 using System;
 using System.Globalization;
+using System.IO;
+using System.Text.Json;
 using UnityEngine;
 
 // Does the engine's part and no more: registers which prefabs each scene holds, starts the game on
@@ -10,12 +12,15 @@ public static class Program
 	{
 		Engine.RegisterScene("ObbLoader", "MainCamera:Camera", "ObbLoader");
 		Engine.RegisterScene("Preloader", "MainCamera:Camera", "Preloader", "SocialManager");
-		Engine.RegisterScene("Headphones", "MainCamera:Camera", "HeadphonesIcon:LockPosition");
-		Engine.RegisterScene("MainMenu", "MainCamera:Camera", "OfferPanel", "ChipsLabel:CurrencyLabel", "StarterPackPrice:PriceBoard", "Cursor:MyCursor", "MenuParticles:ParticleIgnoreTimeScale");
+		Engine.RegisterScene("Headphones", "MainCamera:Camera", "HeadphonesIcon:LockPosition", "Headphones");
+		Engine.RegisterScene("MainMenu", "MainCamera:Camera", "OfferPanel", "ChipsLabel:CurrencyLabel", "StarterPackPrice:PriceBoard", "HealthInfoPanel", "Cursor:MyCursor", "MenuParticles:ParticleIgnoreTimeScale");
 		Engine.RegisterScene("Game", "MainCamera:Camera", "LevelPlayer", "Stars:ParticleSystem", "Boss:LevelParserV3.Enemy", "GameHUD:GameMenu", "BossHealthBar", "ThumbnailPool", "Cursor:MyCursor", "Background:ParalaxBackground", "ShipBackground:ParalaxShipBackground", "Comet:Move", "Dust:ParticlesIgnoreTimeScale", "DanceMan:tk2dSpriteAnimator", "Equalizer", "BlackBorders");
 		Engine.RegisterScene("TheEnd", "MainCamera:Camera", "TheEnd:TheEndMenu", "Fireworks:ParticlesAfterTime");
 		Engine.RegisterScene("UnlockShip", "MainCamera:Camera", "UnlockAnimation");
 		Engine.RegisterScene("AdsDemo", "MainCamera:Camera", "DemoToggle", "AdsDemo/MainMenuOfferWall:DemoPlacement", "AdsDemo/MainMenuRewardedVideo:DemoPlacement", "AdsDemo/InAppOfferWall:DemoPlacement", "AdsDemo/InAppRewardedVideo:DemoPlacement", "AdsDemo/ResurrectionVideo:DemoPlacement", "AdsDemo/GameOverContextual:DemoPlacement", "AdsDemo/ActivateBonusVideo:DemoPlacement");
+		// The player runs on the platform its edition (Game.json) ships on: a phone for Free and Paid, a desktop for Steam.
+		string edition = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Resources", "Game.json"))).RootElement.GetProperty("_platform").GetString();
+		Engine.SetPlatform(edition == "Steam" ? RuntimePlatform.WindowsPlayer : RuntimePlatform.Android);
 		Engine.Start("ObbLoader");
 
 		string line;

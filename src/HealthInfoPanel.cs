@@ -13,6 +13,12 @@ public class HealthInfoPanel : MonoBehaviour
     private ShopShip _ship;
     private ShipHealth _health;
 
+    private void Awake()
+    {
+        // The panel shows the current ship until it is handed another.
+        SetShip(Game.Upgrade.CurrentShip);
+    }
+
     public void SetShip(ShopShip ship)
     {
         _ship = ship;

@@ -7,6 +7,7 @@ using UnityEngine;
 public class LevelFailedMenu : MonoBehaviour
 {
 	private float _timeScale;
+	private bool _continued;
 
 	void OnEnable()
 	{
@@ -22,6 +23,11 @@ public class LevelFailedMenu : MonoBehaviour
 
 	private void OnContinueClick()
 	{
+		// A second press opens no second share screen.
+		if (_continued) {
+			return;
+		}
+		_continued = true;
 		ShareMenu.Show(false, () => LevelLoader.LoadLevel("MainMenu"));
 	}
 }

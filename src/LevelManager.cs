@@ -23,11 +23,11 @@ public class LevelManager : MonoBehaviour
 
 	/// <summary>
 	/// Makes the named level current, with a fresh score, and loads the Game scene that plays it.
-	/// An unknown name only logs a warning.
+	/// An unknown name, or in a demo build a level past the first DemoCount, only logs a warning.
 	/// </summary>
 	public void Play(string levelName, bool practice = false) {
 		int index = System.Array.IndexOf(_levels, levelName);
-		if (index < 0) {
+		if (index < 0 || PlatformManager.DemoBuild && index >= PlatformManager.DemoCount) {
 			Debug.LogWarning("No level " + levelName);
 			return;
 		}

@@ -19,6 +19,9 @@ public class ShipHealth
 		_timer = TimerManager.GetTimer(timerID) ?? TimerManager.CreateTimer(timerID);
 		_timer.IntervalLengthInSeconds = ship.HealthReplenishIntervalInSeconds;
 		_timer.IntervalComplete += OnIntervalComplete;
+		// The intervals missed while the game was closed count at once, so the health is current
+		// from its first read.
+		_timer.Update();
 	}
 
 	public int Current {

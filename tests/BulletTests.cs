@@ -151,20 +151,6 @@ public class BulletTests : EngineTest
 	}
 
 	[Fact]
-	public void ShipHealthRefillsOverTime()
-	{
-		NewWorld();
-		PlayerPrefs.SetInt("ShipHealth.scout.Current", 2);
-		PlayerPrefs.SetString("Timer.ShipHealth.scout.StartTime", DateTime.Now.AddSeconds(-601).ToString());
-		var health = Singleton<HealthManager>.Instance.CurrentShipHealth;
-		Assert.Equal(2, health.Current);
-
-		Engine.RunFrames(1);
-
-		Assert.Equal(3, health.Current);
-	}
-
-	[Fact]
 	public void HealthPanelShowsTheTimeLeftAndPaysAFullRefillWithChips()
 	{
 		NewWorld();
@@ -176,7 +162,7 @@ public class BulletTests : EngineTest
 		var label = GameObject.Find("HealthInfoPanel(Clone)/HealthLabel").GetComponent<tk2dTextMesh>();
 		Assert.Matches("^2/3  (10:00|9:59)$", label.text);
 		// One point at 5 chips, doubled in the Free edition.
-		Assert.Equal("10", GameObject.Find("HealthInfoPanel(Clone)/ReplenishCost").GetComponent<tk2dTextMesh>().text);
+		Assert.Equal("10", GameObject.Find("HealthInfoPanel(Clone)/ReplenishButton/ReplenishCost").GetComponent<tk2dTextMesh>().text);
 
 		Currency.Current = 15;
 		panel.OnReplenishClick();

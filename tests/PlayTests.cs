@@ -1,3 +1,4 @@
+using DateTime = System.DateTime;
 using System.Collections.Generic;
 using LevelParserV3;
 using UnityEngine;
@@ -8,8 +9,9 @@ public class PlayTests : EngineTest
 {
 	public PlayTests()
 	{
-		Engine.RegisterScene("MainMenu", "MainCamera:Camera");
+		Engine.RegisterScene("MainMenu", "MainCamera:Camera", "HealthInfoPanel");
 		Engine.RegisterScene("TheEnd", "MainCamera:Camera");
+		Engine.RegisterScene("Blank");
 		Engine.RegisterScene("Game", "MainCamera:Camera", "LevelPlayer", "Boss:LevelParserV3.Enemy", "GameHUD:GameMenu", "BossHealthBar", "ThumbnailPool");
 	}
 
@@ -172,5 +174,60 @@ public class PlayTests : EngineTest
 			Engine.RunFrames(1);
 			Assert.Equal(next, Application.loadedLevelName);
 		}
+	}
+
+	[Fact]
+	public void TheMainMenuPanelShowsTheCurrentShipsHealth()
+	{
+		Engine.Start("MainMenu");
+		Game.Upgrade.CurrentShipIndex = 1;
+		Application.LoadLevel("MainMenu");
+		Engine.RunFrames(1);
+		Assert.Equal("4/4", GameObject.Find("HealthInfoPanel/HealthLabel").GetComponent<tk2dTextMesh>().text);
+		Assert.True(GameObject.Find("HealthInfoPanel/ReplenishButton/ReplenishCost") == null);
+
+		Singleton<HealthManager>.Instance.CurrentShipHealth.Hit();
+		Engine.RunFrames(1);
+		Assert.Matches("^3/4  (10:00|9:59)$", GameObject.Find("HealthInfoPanel/HealthLabel").GetComponent<tk2dTextMesh>().text);
+		Assert.Equal("10", GameObject.Find("HealthInfoPanel/ReplenishButton/ReplenishCost").GetComponent<tk2dTextMesh>().text);
+	}
+
+	[Fact]
+	public void HealthRefilledWhileTheGameWasClosedCountsFromTheStart()
+	{
+		Engine.Start("Blank");
+		PlayerPrefs.SetInt("ShipHealth.scout.Current", 0);
+		PlayerPrefs.SetString("Timer.ShipHealth.scout.StartTime", DateTime.Now.AddSeconds(-1250).ToString());
+		Game.Level.Play("Level_MomentOfTruth");
+		Engine.RunFrames(1);
+		Assert.False(Object.FindObjectOfType<GameMenu>().LevelFailedMenu.gameObject.activeSelf);
+		Assert.Equal(2, Singleton<HealthManager>.Instance.CurrentShipHealth.Current);
+	}
+
+	[Fact]
+	public void ADemoBuildPlaysOnlyItsFirstLevels()
+	{
+		Engine.Start("MainMenu");
+		SetEdition(GamePlatform.Paid, demo: true);
+		Game.Level.Play("Level_MomentOfTruth");
+		Engine.RunFrames(1);
+		Assert.Equal("MainMenu", Application.loadedLevelName);
+		Game.Level.Play("Level_LucidDreams");
+		Engine.RunFrames(1);
+		Assert.Equal("Game", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void NoMessageMakesAPurchasePaid()
+	{
+		Engine.Start("MainMenu");
+		GameObject store = GameObject.Find("UM_InAppPurchaseManager");
+		store.SendMessage("TestApproveNextPurchase");
+		store.SendMessage("TestSetPurchased", "noads");
+		InAppPurchase.coin_pack_1.Purchase();
+		InAppPurchase.RestorePurchases();
+		Engine.RunFrames(2);
+		Assert.Equal(0, Game.Money.Current);
+		Assert.False(InAppPurchase.no_ads.IsPurchased);
 	}
 }

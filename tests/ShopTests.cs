@@ -162,10 +162,10 @@ public class ShopTests : EngineTest
 		Start(GamePlatform.Free);
 		OpenShop();
 		foreach (var button in new[] { "OnBuy5000Click", "OnBuy100Chip" }) {
-			UM_InAppPurchaseManager.Instance.TestApproveNextPurchase();
+			UM_InAppPurchaseManager.TestApproveNextPurchase();
 			Send("InAppMenu(Clone)", button);
 		}
-		UM_InAppPurchaseManager.Instance.TestApproveNextPurchase();
+		UM_InAppPurchaseManager.TestApproveNextPurchase();
 		InAppPurchase.starter_pack.Purchase();
 		Engine.RunFrames(2);
 
@@ -186,7 +186,7 @@ public class ShopTests : EngineTest
 		Assert.True(AdvertisingManager.Instance.IsReady(Placement.GameOverContextual));
 
 		Send("OfferPanel", "OnNoAdsClick");
-		UM_InAppPurchaseManager.Instance.TestApproveNextPurchase();
+		UM_InAppPurchaseManager.TestApproveNextPurchase();
 		Send("NoAdsBanner(Clone)", "OnBuyClick");
 		Engine.RunSeconds(1);
 
@@ -205,7 +205,7 @@ public class ShopTests : EngineTest
 	public void BillingRestoresNoAdsBoughtEarlier()
 	{
 		Start(GamePlatform.Free);
-		UM_InAppPurchaseManager.Instance.TestSetPurchased("noads");
+		UM_InAppPurchaseManager.TestSetPurchased("noads");
 		InAppPurchase.Init();
 		Engine.RunFrames(2);
 

@@ -59,11 +59,11 @@ public class UM_InAppPurchaseManager : SA_Singleton<UM_InAppPurchaseManager>
 		});
 	}
 
-	/// <summary>For tests only (never called by the game): the store reports the product as bought.</summary>
-	public void TestSetPurchased(string id) => _owned.Add(id);
+	/// <summary>For tests only (never called by the game; static, so no message reaches it): the store reports the product as bought.</summary>
+	public static void TestSetPurchased(string id) => Instance._owned.Add(id);
 
-	/// <summary>For tests only (never called by the game): the next Purchase ends paid.</summary>
-	public void TestApproveNextPurchase() => _approveNext = true;
+	/// <summary>For tests only (never called by the game; static, so no message reaches it): the next Purchase ends paid.</summary>
+	public static void TestApproveNextPurchase() => Instance._approveNext = true;
 
 	private void Finish(UM_InAppProduct product, bool paid)
 	{
