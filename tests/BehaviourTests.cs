@@ -2,8 +2,7 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-[Collection("Engine")]
-public class BehaviourTests
+public class BehaviourTests : EngineTest
 {
 	static void Set(object target, string field, object value)
 	{

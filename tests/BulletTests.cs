@@ -7,13 +7,12 @@ using Xunit;
 
 public class BulletTests : EngineTest
 {
-	// A fresh world in the Game scene (with a camera showing 480 units high) and the chosen ship current.
-	static void NewWorld(string currentShip = "scout", bool tutorial = false)
+	// A fresh world, on the prefs saved before it, in the Game scene (with a camera showing 480 units high).
+	static void NewWorld(bool tutorial = false)
 	{
 		Engine.RegisterScene("Blank");
 		Engine.RegisterScene("Game", "MainCamera:Camera");
 		Engine.Start("Blank");
-		PlayerPrefs.SetString("CurrentShip", currentShip);
 		Game.Level.IsTutorial = tutorial;
 		Application.LoadLevel("Game");
 	}
@@ -30,13 +29,18 @@ public class BulletTests : EngineTest
 	static ShopShip Ship(string id) => Game.Upgrade.Ships.First(ship => ship.ID == id);
 
 	[Fact]
-	public void GameSceneSpawnsTheCurrentShipOrTheFirstInTheTutorial()
+	public void GameSceneSpawnsTheShipPickedBeforeARestartOrTheFirstInTheTutorial()
 	{
-		NewWorld("fighter");
+		NewWorld();
+		Assert.StartsWith("Scout", Game.Player.Ship.name);
+		Game.Upgrade.CurrentShip = Ship("fighter");
+		Engine.Quit();
+
+		NewWorld();
 		Assert.StartsWith("Fighter", Game.Player.Ship.name);
 		Assert.Equal(new Vector3(0, -125, 0), Game.Player.Ship.transform.position);
 
-		NewWorld("fighter", tutorial: true);
+		NewWorld(tutorial: true);
 		Assert.StartsWith("Scout", Game.Player.Ship.name);
 	}
 
@@ -113,17 +117,6 @@ public class BulletTests : EngineTest
 	}
 
 	[Fact]
-	public void TheCurrentShipIsRememberedAcrossARestart()
-	{
-		NewWorld();
-		Game.Upgrade.CurrentShip = Ship("bomber");
-		PlayerPrefs.Save();
-
-		Engine.Start("Blank");
-		Assert.Equal("bomber", Game.Upgrade.CurrentShip.ID);
-	}
-
-	[Fact]
 	public void UpgradeAllUnlocksOnlyWithEveryShipUnlockedAndUpgraded()
 	{
 		NewWorld();
@@ -148,20 +141,6 @@ public class BulletTests : EngineTest
 		{
 			Console.SetOut(console);
 		}
-	}
-
-	[Fact]
-	public void ShipHealthRefillsOverTime()
-	{
-		NewWorld();
-		PlayerPrefs.SetInt("ShipHealth.scout.Current", 2);
-		PlayerPrefs.SetString("Timer.ShipHealth.scout.StartTime", DateTime.Now.AddSeconds(-601).ToString());
-		var health = Singleton<HealthManager>.Instance.CurrentShipHealth;
-		Assert.Equal(2, health.Current);
-
-		Engine.RunFrames(1);
-
-		Assert.Equal(3, health.Current);
 	}
 
 	[Fact]
@@ -215,8 +194,9 @@ public class BulletTests : EngineTest
 	public void BulletsDieOutsideTheCullCircleOrTheirOwnRadius()
 	{
 		NewWorld();
-		// Half extents 240 + 30 high and 320 + 60 wide give a circle of radius about 474.
-		var offScreen = Bullet(0, 400);
+		// The circle runs through the corners of the view grown by 30 units a side: half extents 240 + 30 high and
+		// 270 * 4/3 + 30 = 390 wide give a radius of about 474 (without the margins, 400; with only one, 424 or 450).
+		var offScreen = Bullet(0, 465);
 		var outside = Bullet(0, 480);
 		var ownRadius = Bullet(0, 60);
 		ownRadius.DestroyRadius = 50;

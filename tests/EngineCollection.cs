@@ -1,22 +1,16 @@
 using System;
 using System.IO;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using Xunit;
 
 // The stand-in engine is one global world: tests that use it run one at a time.
 [CollectionDefinition("Engine", DisableParallelization = true)]
 public class EngineCollection
 {
-	// PlayerPrefs of the tests go to a file of their own, not to the working folder.
-	[ModuleInitializer]
-	internal static void UseTemporaryPrefs()
-	{
-		Environment.SetEnvironmentVariable("UNITY_PREFS_PATH", Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid() + ".prefs"));
-	}
 }
 
-/// <summary>A test with PlayerPrefs of its own, so the health, money and ships it sets reach no other test.</summary>
+/// <summary>A test with PlayerPrefs of its own, in a temporary file it deletes when it ends, so the health, money and
+/// ships it sets reach no other test and nothing is left behind.</summary>
 [Collection("Engine")]
 public abstract class EngineTest : IDisposable
 {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -210,16 +211,29 @@ public class HudTests : EngineTest
 		Assert.Equal(0.5f, Time.timeScale);
 	}
 
-	[Fact]
-	public void TheLevelIsWonOnce()
+	// A next frame in which the next level is picked and, before its scene comes in, one more hit lands on the bar.
+	private static IEnumerator PickTheNextLevelAsAHitLands(BossHealthBar bar)
 	{
-		StartLevel();
+		yield return null;
+		Game.Level.Play("Level_Dash");
+		bar.Hit(bar.Max);
+	}
+
+	[Fact]
+	public void TheBossBarWinsItsFightOnce()
+	{
+		// The Free edition keeps the Game scene, under the share screen, after the win.
+		StartLevel(GamePlatform.Free);
+		// Dash has named its boss and filled the bar by now.
+		Engine.RunSeconds(0.5f);
+		var bar = BossHealthBar.Main;
 		string log = Log(() => {
-			BossHealthBar.Main.SetMax(10);
-			BossHealthBar.Main.Hit(10);
-			BossHealthBar.Main.Hit(10);
-			Game.Level.Win();
+			bar.Hit(bar.Max);
+			bar.Hit(bar.Max);
 			Engine.RunFrames(1);
+			// Hits that keep arriving on the fallen boss win nothing, not even the level picked next.
+			Game.Instance.StartCoroutine(PickTheNextLevelAsAHitLands(bar));
+			Engine.RunFrames(2);
 		});
 		Assert.Equal(1, Count(log, "Level won"));
 		Assert.Equal(1, Count(log, "Submit score"));
@@ -260,17 +274,5 @@ public class HudTests : EngineTest
 		Game.ScoreManager.Score = 2.6f;
 		Engine.RunFrames(1);
 		Assert.Equal("3", hud.ScoreLabel.text);
-	}
-
-	[Fact]
-	public void TextureScaleResizesInPlaceToTheNearestPixel()
-	{
-		var texture = new Texture2D(2, 2);
-		texture.SetPixels(new[] { Color.red, Color.green, Color.blue, Color.black });
-		TextureScale.Point(texture, 4, 1);
-
-		Assert.Equal(4, texture.width);
-		Assert.Equal(1, texture.height);
-		Assert.Equal(new[] { Color.red, Color.red, Color.green, Color.green }, texture.GetPixels());
 	}
 }

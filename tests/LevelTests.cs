@@ -7,8 +7,7 @@ using UnityEngine;
 using Xunit;
 using InputFunc = System.Func<float, float, float, float, float, float, object>;
 
-[Collection("Engine")]
-public class LevelTests
+public class LevelTests : EngineTest
 {
 	private class Host : MonoBehaviour { }
 

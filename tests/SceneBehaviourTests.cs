@@ -1,8 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-[Collection("Engine")]
-public class SceneBehaviourTests
+public class SceneBehaviourTests : EngineTest
 {
 	// A fresh world whose first scene holds the camera and the given prefabs.
 	static void StartScene(string scene, params string[] prefabs)

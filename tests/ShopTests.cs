@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using UnityEngine;
@@ -133,49 +134,54 @@ public class ShopTests : EngineTest
 	}
 
 	[Fact]
-	public void EachPackStartsAPurchaseThatTheStoreAnswersUnpaid()
+	public void EachButtonStartsItsOwnPacksPurchaseAndAnUnpaidOneGrantsNothing()
 	{
 		Start(GamePlatform.Free);
 		OpenShop();
-		var answers = 0;
-		PurchaseFinishedHandler count = (purchase, success) => answers += success ? 100 : 1;
+		var answers = new List<string>();
+		PurchaseFinishedHandler record = (purchase, success) => answers.Add(purchase.Id + (success ? " paid" : ""));
 		var packs = new[] { InAppPurchase.coin_pack_1, InAppPurchase.coin_pack_2, InAppPurchase.coin_pack_3, InAppPurchase.coin_pack_4,
 			InAppPurchase.chip_pack_1, InAppPurchase.chip_pack_2, InAppPurchase.chip_pack_3 };
-		foreach (var pack in packs) pack.PurchaseFinished += count;
+		foreach (var pack in packs) pack.PurchaseFinished += record;
 		try {
 			foreach (var button in new[] { "OnBuy2000Click", "OnBuy5000Click", "OnBuy8000Click", "OnBuy12000Click", "OnBuy100Chip", "OnBuy350Chip", "OnBuy1000Chip" })
 				Send("InAppMenu(Clone)", button);
 		}
 		finally {
-			foreach (var pack in packs) pack.PurchaseFinished -= count;
+			foreach (var pack in packs) pack.PurchaseFinished -= record;
 		}
 
-		Assert.Equal(7, answers);
+		Assert.Equal(new[] { "coinpack1", "coinpack2", "coinpack3", "coinpack4", "chippack1", "chippack2", "chippack3" }, answers);
 		Assert.Equal(0, Game.Money.Current);
 		Assert.Equal(0, Currency.Current);
 		Assert.Null(GameObject.Find("GoldRewardAnimation(Clone)"));
 	}
 
 	[Fact]
-	public void PaidPurchasesGrantCoinsChipsAndTheStarterShip()
+	public void PaidPurchasesGrantEachPacksCoinsOrChipsAndTheStarterShip()
 	{
 		Start(GamePlatform.Free);
 		OpenShop();
-		foreach (var button in new[] { "OnBuy5000Click", "OnBuy100Chip" }) {
+		var packs = new[] { ("OnBuy2000Click", 2500, 0), ("OnBuy5000Click", 6000, 0), ("OnBuy8000Click", 10000, 0), ("OnBuy12000Click", 15000, 0),
+			("OnBuy100Chip", 0, 60), ("OnBuy350Chip", 0, 140), ("OnBuy1000Chip", 0, 300) };
+		foreach (var (button, coins, chips) in packs) {
+			int coinsBefore = Game.Money.Current;
+			int chipsBefore = Currency.Current;
 			UM_InAppPurchaseManager.Instance.TestApproveNextPurchase();
 			Send("InAppMenu(Clone)", button);
+
+			Assert.Equal(coinsBefore + coins, Game.Money.Current);
+			Assert.Equal(chipsBefore + chips, Currency.Current);
+			Assert.Equal("+" + (coins + chips), Text("GoldRewardAnimation(Clone)/Label"));
+			Engine.RunSeconds(1.7f);
+			Assert.Null(GameObject.Find("GoldRewardAnimation(Clone)"));
 		}
 		UM_InAppPurchaseManager.Instance.TestApproveNextPurchase();
 		InAppPurchase.starter_pack.Purchase();
 		Engine.RunFrames(2);
 
-		Assert.Equal(6000, Game.Money.Current);
-		Assert.Equal(60, Currency.Current);
-		Assert.Equal("60", Text("ChipsLabel"));
-		Assert.Equal("+6000", Text("GoldRewardAnimation(Clone)/Label"));
+		Assert.Equal("500", Text("ChipsLabel"));
 		Assert.True(Game.Upgrade.Ships[2].IsUnlocked);
-		Engine.RunSeconds(1.7f);
-		Assert.Null(GameObject.Find("GoldRewardAnimation(Clone)"));
 	}
 
 	[Fact]
@@ -281,11 +287,17 @@ public class ShopTests : EngineTest
 	}
 
 	[Fact]
-	public void PriceBoardShowsThePriceAndCurrencyCentred()
+	public void PriceBoardShowsItsProductsPriceAndCurrencyCentred()
 	{
-		Start(GamePlatform.Free);
+		Start(GamePlatform.Free, "ShopTests");
+		// The store answers for the starter pack with a price no other product has, and with no currency code.
+		var starterPack = UM_InAppPurchaseManager.Instance.GetProductById("starterpack");
+		starterPack.AndroidTemplate.priceAmountMicros = "4490000";
+		starterPack.AndroidTemplate.priceCurrencyCode = "";
+		Application.LoadLevel("ShopTests.MainMenu");
+		Engine.RunFrames(1);
 
-		Assert.Equal("1.99", Text("StarterPackPrice/PriceLabel"));
+		Assert.Equal("4.49", Text("StarterPackPrice/PriceLabel"));
 		Assert.Equal("USD", Text("StarterPackPrice/CurrencyLabel"));
 		Assert.Equal(-2.5f, GameObject.Find("StarterPackPrice/PriceLabel").transform.localPosition.x);
 		Assert.Equal(-2.5f, GameObject.Find("StarterPackPrice/CurrencyLabel").transform.localPosition.x);

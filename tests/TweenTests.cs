@@ -2,8 +2,7 @@ using DorvoRa;
 using UnityEngine;
 using Xunit;
 
-[Collection("Engine")]
-public class TweenTests
+public class TweenTests : EngineTest
 {
     private static GameObject NewObject()
     {
