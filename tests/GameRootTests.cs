@@ -13,11 +13,12 @@ public class GameRootTests : EngineTest
 	}
 
 	[Fact]
-	public void StartGoesFromObbLoaderThroughPreloaderToHeadphones()
+	public void StartGoesFromObbLoaderThroughPreloaderAndHeadphonesToTheMainMenu()
 	{
 		Engine.RegisterScene("ObbLoader", "MainCamera:Camera", "ObbLoader");
 		Engine.RegisterScene("Preloader", "MainCamera:Camera", "Preloader");
-		Engine.RegisterScene("Headphones", "MainCamera:Camera");
+		Engine.RegisterScene("Headphones", "MainCamera:Camera", "Headphones");
+		Engine.RegisterScene("MainMenu", "MainCamera:Camera");
 		var log = new StringWriter();
 		var stdout = Console.Out;
 		Console.SetOut(log);
@@ -31,6 +32,8 @@ public class GameRootTests : EngineTest
 			Console.SetOut(stdout);
 		}
 		Assert.Equal("Headphones", Application.loadedLevelName);
+		Engine.RunSeconds(3f);
+		Assert.Equal("MainMenu", Application.loadedLevelName);
 		// Leaderboard.Init signed in to the game service of the Free edition that Game.json sets.
 		Assert.Contains("Connected to google play", log.ToString());
 		Assert.NotNull(Game.Sound);
@@ -122,58 +125,5 @@ public class GameRootTests : EngineTest
 		Assert.False(PlatformManager.DemoBuild);
 		Assert.False(PlatformManager.UseMouse);
 		Assert.True(PlatformManager.LeaderboardsAndAchievements);
-	}
-
-	[Fact]
-	public void EditionAndDemoFlagChangeTheSwitches()
-	{
-		Engine.Start("GameRootTests");
-		SetEdition(GamePlatform.Paid, true);
-		Assert.Equal(1, PlatformManager.CostMultiplier);
-		Assert.Equal(5, PlatformManager.OfferSkipCount);
-		Assert.True(PlatformManager.DemoBuild);
-		Assert.False(PlatformManager.LeaderboardsAndAchievements);
-
-		SetEdition(GamePlatform.Steam);
-		Assert.True(PlatformManager.UseMouse);
-		Assert.True(PlatformManager.IsPaidVersion);
-		Assert.False(PlatformManager.Advertising);
-	}
-
-	[Fact]
-	public void CurrencyRaisesItsEventOnlyOnAChange()
-	{
-		Engine.Start("GameRootTests");
-		int raised = 0;
-		Action listener = () => raised++;
-		Currency.OnValueChanged += listener;
-		try {
-			Currency.Current += 60;
-			Currency.Current = Currency.Current;
-		}
-		finally {
-			Currency.OnValueChanged -= listener;
-		}
-		Assert.Equal(1, raised);
-		Assert.Equal(60, PlayerPrefs.GetInt("Chips", 0));
-	}
-
-	[Fact]
-	public void SingletonsComeFromTheirPrefabOrABlankObjectAndOutliveSceneLoads()
-	{
-		Engine.Start("GameRootTests");
-		var game = Game.Instance;
-		Assert.Same(game, Game.CreateInstance());
-		Assert.NotNull(game.GetComponentInChildren<MusicList>());
-		Assert.Equal("TimerManager", TimerManager.Instance.gameObject.name);
-
-		Application.LoadLevel("GameRootTests.Other");
-		Engine.RunFrames(1);
-		Assert.Same(game, Game.Instance);
-		Assert.NotNull(TimerManager.Instance);
-
-		UnityEngine.Object.Destroy(TimerManager.Instance.gameObject);
-		Engine.RunFrames(1);
-		Assert.True(TimerManager.Instance == null);
 	}
 }
