@@ -27,7 +27,7 @@ public static class CreateBulletCartesian
 			bullet.Velocity = LevelScript.Rotate(Vector(value(velocity)), LevelScript.SpaceAngle(value(velocitySpace), caster, start));
 			bullet.VelocityAcceleration = LevelScript.Rotate(Vector(value(acceleration)), LevelScript.SpaceAngle(value(accelerationSpace), caster, start));
 			if (bullet.Velocity.sqrMagnitude > 0f) {
-				bullet.Angle = LevelScript.Angle(bullet.Velocity);
+				bullet.Angle = bullet.Velocity.VectorAngle();
 			}
 			return bullet;
 		});

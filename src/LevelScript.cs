@@ -182,10 +182,6 @@ public class LevelScript
 		return new Vector2(Mathf.Cos(angle * Mathf.Deg2Rad), Mathf.Sin(angle * Mathf.Deg2Rad));
 	}
 
-	internal static float Angle(Vector2 direction) {
-		return Mathf.Atan2(direction.y, direction.x) * Mathf.Rad2Deg;
-	}
-
 	/// <summary>
 	/// Where a caster is: a position, an enemy or a bullet.
 	/// </summary>
@@ -230,9 +226,9 @@ public class LevelScript
 			case BulletSpace.Caster:
 				return CasterAngle(caster);
 			case BulletSpace.CasterToPlayer:
-				return Angle(PlayerPosition() - CasterPosition(caster));
+				return (PlayerPosition() - CasterPosition(caster)).VectorAngle();
 			case BulletSpace.BulletToPlayer:
-				return Angle(PlayerPosition() - bulletPosition);
+				return (PlayerPosition() - bulletPosition).VectorAngle();
 			default:
 				return 0f;
 		}

@@ -115,7 +115,7 @@ public class ParticleBullet
 		Position += LevelScript.Direction(Angle) * (Speed * dt) + Velocity * dt;
 		if (Speed == 0f && Velocity.sqrMagnitude > 0f) {
 			// A cartesian bullet faces the way it moves.
-			Angle = LevelScript.Angle(Velocity);
+			Angle = Velocity.VectorAngle();
 		}
 		_world = TRSPosition;
 	}

@@ -28,7 +28,7 @@ public static class SetBulletPolar
 			object newSpeed = value(speed);
 			if ((newHeading != null || newSpeed != null) && (bullet.Velocity.sqrMagnitude > 0f || bullet.VelocityAcceleration.sqrMagnitude > 0f)) {
 				// A cartesian bullet turns polar, going on as it moved.
-				bullet.Angle = LevelScript.Angle(bullet.Velocity);
+				bullet.Angle = bullet.Velocity.VectorAngle();
 				bullet.Speed = bullet.Velocity.magnitude;
 				bullet.Velocity = Vector2.zero;
 				bullet.VelocityAcceleration = Vector2.zero;
