@@ -10,6 +10,16 @@ public static class H
 		return owner.StartCoroutine(WaitUnscaled(seconds));
 	}
 
+	/// <summary>
+	/// Waits the given real seconds, or until the mouse button is released: how a splash screen ends.
+	/// </summary>
+	public static IEnumerator WaitForSecondsOrClick(float seconds) {
+		float startTime = Time.realtimeSinceStartup;
+		while (Time.realtimeSinceStartup - startTime < seconds && !Input.GetMouseButtonUp(0)) {
+			yield return null;
+		}
+	}
+
 	private static IEnumerator WaitUnscaled(float seconds) {
 		float elapsedTime = 0;
 		while (elapsedTime < seconds) {

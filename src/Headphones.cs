@@ -9,10 +9,7 @@ public class Headphones : MonoBehaviour
 {
 	private IEnumerator Start()
 	{
-		float startTime = Time.realtimeSinceStartup;
-		while (Time.realtimeSinceStartup - startTime < 3 && !Input.GetMouseButtonUp(0)) {
-			yield return null;
-		}
+		yield return H.WaitForSecondsOrClick(3);
 		LevelLoader.LoadLevel("MainMenu");
 	}
 }

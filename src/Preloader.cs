@@ -16,12 +16,8 @@ public class Preloader : MonoBehaviour
         Leaderboard.Init();
 
 		yield return new WaitForSeconds(1);
-		float startTime = Time.realtimeSinceStartup;
 		// The splash lasts up to 4 real seconds, or ends early when the mouse button is released.
-		while (Time.realtimeSinceStartup - startTime < 4 && !Input.GetMouseButtonUp(0))
-		{
-			yield return null;
-		}
+		yield return H.WaitForSecondsOrClick(4);
 		LevelLoader.LoadLevel("Headphones");
     }
 }
