@@ -34,6 +34,8 @@ public class PlayerShip : MonoBehaviour
 	void Start()
 	{
 		Bombs = Game.Upgrade.CurrentShip.BombsLevel + 1;
+		// The first frame measures no drag, even with the button held as the ship appears.
+		_lastPointer = Camera.main.ScreenPointToRay(Input.mousePosition).origin;
 	}
 
 	/// <summary>
@@ -75,8 +77,7 @@ public class PlayerShip : MonoBehaviour
 	}
 
 	/// <summary>
-	/// This frame's share of the damage goes to each enemy in the lane; what they take, times the
-	/// score multiplier, is added to the score.
+	/// This frame's share of the damage goes to each enemy in the lane.
 	/// </summary>
 	private void Fire(float top)
 	{
@@ -84,7 +85,7 @@ public class PlayerShip : MonoBehaviour
 		foreach (Enemy enemy in FindObjectsOfType<Enemy>()) {
 			Vector3 target = enemy.transform.position;
 			if (Mathf.Abs(target.x - transform.position.x) <= _shotWidth / 2f && target.y > transform.position.y && target.y <= top) {
-				Game.ScoreManager.Score += enemy.Hit(damage) * Game.ScoreManager.ScoreMultiplier;
+				enemy.Hit(damage);
 			}
 		}
 	}

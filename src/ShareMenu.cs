@@ -70,8 +70,8 @@ public class ShareMenu : MonoBehaviour
         }
         _onClose = onClose;
         _win = win;
-        // The score is rounded up so a fractional score is shown as the next whole number.
-        Score.text = Mathf.CeilToInt(Game.ScoreManager.Score).ToString();
+        // Rounded as the HUD and the leaderboard round it.
+        Score.text = Mathf.RoundToInt(Game.ScoreManager.Score).ToString();
         ScoreShadow.text = Score.text;
         StartCoroutine(DisableRecordingAfterDelay());
         // Without recording support the default image is shown, the button hidden and its parent

@@ -141,7 +141,7 @@ public class HudTests : EngineTest
 		Assert.Equal(321, UM_GameServiceManager.Instance.GetSubmittedScore("normal"));
 		Assert.True(Achievement.complete_normal.IsUnlocked());
 		Assert.True(GameObject.Find("ShareMenu(Clone)/Crown").activeSelf);
-		Assert.Equal("322", GameObject.Find("ShareMenu(Clone)/Score").GetComponent<tk2dTextMesh>().text);
+		Assert.Equal("321", GameObject.Find("ShareMenu(Clone)/Score").GetComponent<tk2dTextMesh>().text);
 
 		var share = GameObject.Find("ShareMenu(Clone)");
 		string log = Log(() => {

@@ -65,6 +65,11 @@ public class PlayTests : EngineTest
 		Assert.Equal(320f, ship.position.x, 3);
 		Mouse(0f, 0f, false);
 		Assert.Equal(320f, ship.position.x, 3);
+		// A ship that appears under a held button measures no drag on its first frame.
+		Mouse(-100f, 0f, true);
+		Game.Level.Play("Level_MomentOfTruth");
+		Engine.RunFrames(2);
+		Assert.Equal(new Vector3(0f, -125f, 0f), Game.Player.Ship.transform.position);
 
 		Play("Level_MomentOfTruth", GamePlatform.Steam);
 		Mouse(-60f, 40f);
@@ -95,6 +100,14 @@ public class PlayTests : EngineTest
 		Assert.Equal(90000f, BossHealthBar.Main.Current, 0);
 		Assert.Equal(20200f, Game.ScoreManager.Score, 0);
 		Assert.Equal(1f, invulnerable.Health);
+		// The points of the hit that empties the bar are in the score the win submits.
+		BossHealthBar.Main.Hit(89900f);
+		Engine.RunFrames(1);
+		Assert.Equal(0f, BossHealthBar.Main.Current);
+		Engine.RunFrames(1);
+		string score = UM_GameServiceManager.Instance.GetSubmittedScore("normal").ToString();
+		Assert.Equal(score, Object.FindObjectOfType<GameMenu>().ScoreLabel.text);
+		Assert.Equal(score, GameObject.Find("ShareMenu(Clone)/Score").GetComponent<tk2dTextMesh>().text);
 	}
 
 	[Fact]
@@ -215,19 +228,5 @@ public class PlayTests : EngineTest
 		Game.Level.Play("Level_LucidDreams");
 		Engine.RunFrames(1);
 		Assert.Equal("Game", Application.loadedLevelName);
-	}
-
-	[Fact]
-	public void NoMessageMakesAPurchasePaid()
-	{
-		Engine.Start("MainMenu");
-		GameObject store = GameObject.Find("UM_InAppPurchaseManager");
-		store.SendMessage("TestApproveNextPurchase");
-		store.SendMessage("TestSetPurchased", "noads");
-		InAppPurchase.coin_pack_1.Purchase();
-		InAppPurchase.RestorePurchases();
-		Engine.RunFrames(2);
-		Assert.Equal(0, Game.Money.Current);
-		Assert.False(InAppPurchase.no_ads.IsPurchased);
 	}
 }

@@ -28,27 +28,31 @@ namespace LevelParserV3
 		}
 
 		/// <summary>
-		/// Takes a hit of the ship's shots by its health type and gives back the damage it took: a
-		/// Normal enemy loses health and is removed at 0, an Invulnerable one takes none, and the
-		/// boss and its parts (Boss, OnBackground) pass it to the boss health bar while it is shown.
+		/// Takes a hit of the ship's shots by its health type and adds the damage it took, times the
+		/// score multiplier, to the score: a Normal enemy loses health and is removed at 0, an
+		/// Invulnerable one takes none, and the boss and its parts (Boss, OnBackground) pass it to the
+		/// boss health bar while it is shown.
 		/// </summary>
-		public float Hit(float damage) {
+		public void Hit(float damage) {
 			switch (HealthType) {
 				case HealthType.Normal:
 					damage = Mathf.Min(damage, Health);
+					Game.ScoreManager.Score += damage * Game.ScoreManager.ScoreMultiplier;
 					Health -= damage;
 					if (Health <= 0f) {
 						Destroy(gameObject);
 					}
-					return damage;
+					return;
 				case HealthType.Invulnerable:
-					return 0f;
+					return;
 				default:
 					if (!BossHealthBar.Main.Visible) {
-						return 0f;
+						return;
 					}
+					// Scored before the bar takes it, as the hit that empties the bar wins the level.
+					Game.ScoreManager.Score += damage * Game.ScoreManager.ScoreMultiplier;
 					BossHealthBar.Main.Hit(damage);
-					return damage;
+					return;
 			}
 		}
 
