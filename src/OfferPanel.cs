@@ -53,7 +53,7 @@ public class OfferPanel : MonoBehaviour
         // Paired with the unsubscribe in OnDisable so rewards are not granted twice after
         // re-enabling.
         AdvertisingManager.AdClose += OnVideoComplete;
-        // Counts enables across all instances; the panel shows only when the counter is below the
+        // Counts enables across all instances; the panel shows only once the counter reaches the
         // platform's skip count, after which it resets to 0.
         _skipCount++;
         OfferText.gameObject.SetActive(false);
@@ -63,7 +63,7 @@ public class OfferPanel : MonoBehaviour
             offer.PanelAnimation.gameObject.SetActive(false);
         }
         
-        if (PlatformManager.OfferSkipCount > _skipCount && _offersForThisPlatform.Count > 0)
+        if (_skipCount >= PlatformManager.OfferSkipCount && _offersForThisPlatform.Count > 0)
         {
             _skipCount = 0;
             StartCoroutine(AppearAnimation());

@@ -33,8 +33,19 @@ public class ShopTests : EngineTest
 		Engine.Start("ShopTests");
 		SetEdition(edition);
 		typeof(LanguageManager).GetField("_language", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Game.Language, language);
+		typeof(OfferPanel).GetField("_skipCount", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0);
 		Application.LoadLevel(scene);
 		Engine.RunSeconds(0.5f);
+	}
+
+	/// <summary>Opens the main menu that many times more, each enabling a new offer panel.</summary>
+	private static void OpenMainMenuAgain(int times)
+	{
+		for (int i = 0; i < times; i++)
+		{
+			Application.LoadLevel("ShopTests.MainMenu");
+			Engine.RunSeconds(0.5f);
+		}
 	}
 
 	private static T Field<T>(object target, string name)
@@ -307,16 +318,23 @@ public class ShopTests : EngineTest
 	public void OfferPanelPicksAnOfferForTheLanguageAndEdition()
 	{
 		Start(GamePlatform.Paid, language: Language.ru);
+		OpenMainMenuAgain(PlatformManager.OfferSkipCount - 2);
+		Assert.Empty(GameObject.Find("OfferPanel").GetComponentsInChildren<FlashSprite>());
 
+		OpenMainMenuAgain(1);
 		Assert.NotNull(GameObject.Find("OfferPanel/VKOffer"));
 		Assert.Equal("Join us on VK!", Text("OfferPanel/OfferText"));
 		Assert.Single(GameObject.Find("OfferPanel").GetComponentsInChildren<FlashSprite>());
+
+		OpenMainMenuAgain(1);
+		Assert.Empty(GameObject.Find("OfferPanel").GetComponentsInChildren<FlashSprite>());
 	}
 
 	[Fact]
 	public void OfferPanelButtonsOpenTheFullVersionBannerAndLinks()
 	{
 		Start(GamePlatform.Free);
+		OpenMainMenuAgain(PlatformManager.OfferSkipCount - 1);
 		var shown = Assert.Single(GameObject.Find("OfferPanel").GetComponentsInChildren<FlashSprite>());
 		Send("OfferPanel", "OnVKClick");
 		Send("OfferPanel", "OnFacebookClick");
