@@ -67,6 +67,13 @@ public class LevelTests : EngineTest
 	}
 
 	[Fact]
+	public void DashSettlesTheBackgroundOnGreyAtItsSecondSection()
+	{
+		Play("Level_Dash", 13f);
+		Assert.Equal(new Color(0.53333336f, 0.53333336f, 0.53333336f), Camera.main.backgroundColor);
+	}
+
+	[Fact]
 	public void InfiltrationSpawnsTheEnemiesItsDifficultyCounts()
 	{
 		Play("Level_Infiltration", 0.5f);

@@ -84,8 +84,8 @@ namespace LevelParserV3 {
 		
 
 		LevelScript.Player.StartCoroutine(BackgroundColor.Act(launchTime + 11.85454f, blackboard
-			, delegate(float c, float i, float t, float l, float castc, float casti) { return new UnityEngine.Color(0.5254902f, 0.53333336f, 0.5176471f); }
 			, delegate(float c, float i, float t, float l, float castc, float casti) { return null; }
+			, delegate(float c, float i, float t, float l, float castc, float casti) { return new UnityEngine.Color(0.5254902f, 0.53333336f, 0.5176471f); }
 			, 0.2946491f));
 		if (launchTime + 12.23961 > Game.Music.Time) {
 			yield return LevelScript.Wait(launchTime + 12.23961f);
@@ -96,8 +96,8 @@ namespace LevelParserV3 {
 		
 
 		LevelScript.Player.StartCoroutine(BackgroundColor.Act(launchTime + 12.23961f, blackboard
-			, delegate(float c, float i, float t, float l, float castc, float casti) { return new UnityEngine.Color(0.53333336f, 0.53333336f, 0.53333336f); }
 			, delegate(float c, float i, float t, float l, float castc, float casti) { return null; }
+			, delegate(float c, float i, float t, float l, float castc, float casti) { return new UnityEngine.Color(0.53333336f, 0.53333336f, 0.53333336f); }
 			, 0.2800255f));
 		if (launchTime + 12.62015 > Game.Music.Time) {
 			yield return LevelScript.Wait(launchTime + 12.62015f);
